@@ -1,0 +1,770 @@
+namespace Telvovio.Isep.Interface {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    public partial class GIsepDataSetDataSet : Telvovio.General.GDataSet, Telvovio.General.GeneratedBy.GDataSetGenerator478 {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class IspsopiDataTable : global::System.Data.DataTable, global::System.Collections.Generic.IEnumerable<IspsopiRow>, global::System.Collections.IEnumerable, Telvovio.General.GeneratedBy.GDataSetGenerator478 {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public IspsopiRow AddIspsopiRow(Telvovio.General.GString zprava_isep, Telvovio.General.GInt32 poradi_oso, Telvovio.General.GInt32 poradi_org, Telvovio.General.GInt32 poradi_par, Telvovio.General.GString zakon, Telvovio.General.GString paragraf, Telvovio.General.GInt16 odstavec, Telvovio.General.GString pismeno, Telvovio.General.GInt16 typ_zav, Telvovio.General.GString typ_zav_txt, Telvovio.General.GString prestupek_txt, Telvovio.General.GDateTime dat_rozhodnuti, Telvovio.General.GDateTime dat_prm, Telvovio.General.GString org_oznaceni, Telvovio.General.GString org_sidlo, Telvovio.General.GString sankce, Telvovio.General.GInt16 typ_org_isep, Telvovio.General.GString typ_org_isep_txt) {
+                IspsopiRow rowIspsopiRow = ((IspsopiRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        
+                        (zprava_isep == null ? null : ((global::Telvovio.General.GDbType)(zprava_isep)).DbValue),
+                        
+                        (poradi_oso == null ? null : ((global::Telvovio.General.GDbType)(poradi_oso)).DbValue),
+                        
+                        (poradi_org == null ? null : ((global::Telvovio.General.GDbType)(poradi_org)).DbValue),
+                        
+                        (poradi_par == null ? null : ((global::Telvovio.General.GDbType)(poradi_par)).DbValue),
+                        
+                        (zakon == null ? null : ((global::Telvovio.General.GDbType)(zakon)).DbValue),
+                        
+                        (paragraf == null ? null : ((global::Telvovio.General.GDbType)(paragraf)).DbValue),
+                        
+                        (odstavec == null ? null : ((global::Telvovio.General.GDbType)(odstavec)).DbValue),
+                        
+                        (pismeno == null ? null : ((global::Telvovio.General.GDbType)(pismeno)).DbValue),
+                        
+                        (typ_zav == null ? null : ((global::Telvovio.General.GDbType)(typ_zav)).DbValue),
+                        
+                        (typ_zav_txt == null ? null : ((global::Telvovio.General.GDbType)(typ_zav_txt)).DbValue),
+                        
+                        (prestupek_txt == null ? null : ((global::Telvovio.General.GDbType)(prestupek_txt)).DbValue),
+                        
+                        (dat_rozhodnuti == null ? null : ((global::Telvovio.General.GDbType)(dat_rozhodnuti)).DbValue),
+                        
+                        (dat_prm == null ? null : ((global::Telvovio.General.GDbType)(dat_prm)).DbValue),
+                        
+                        (org_oznaceni == null ? null : ((global::Telvovio.General.GDbType)(org_oznaceni)).DbValue),
+                        
+                        (org_sidlo == null ? null : ((global::Telvovio.General.GDbType)(org_sidlo)).DbValue),
+                        
+                        (sankce == null ? null : ((global::Telvovio.General.GDbType)(sankce)).DbValue),
+                        
+                        (typ_org_isep == null ? null : ((global::Telvovio.General.GDbType)(typ_org_isep)).DbValue),
+                        
+                        (typ_org_isep_txt == null ? null : ((global::Telvovio.General.GDbType)(typ_org_isep_txt)).DbValue)};
+                rowIspsopiRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowIspsopiRow);
+                return rowIspsopiRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public IspsopiRow AddIspsopiRow() {
+                IspsopiRow rowIspsopiRow = ((IspsopiRow)(this.NewRow()));
+                this.Rows.Add(rowIspsopiRow);
+                return rowIspsopiRow;
+            }
+            
+            public virtual global::System.Collections.Generic.IEnumerator<IspsopiRow> GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
+        public class IspsreqRow : Telvovio.General.GDataRow, Telvovio.General.GeneratedBy.GDataSetGenerator478 {
+            private IspsreqDataTable tableIspsreq;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal IspsreqRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableIspsreq = ((IspsreqDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(36)]
+            public Telvovio.General.GString zprava_isep {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsreq.zprava_isepColumn], ((ushort)(this.tableIspsreq.zprava_isepColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsreq.zprava_isepColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.zprava_isepColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsreq.zprava_isepColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Telvovio.General.GDateTime cas_vytv_req {
+                get {
+                    return Telvovio.General.GDateTime.Parse(this[this.tableIspsreq.cas_vytv_reqColumn]);
+                }
+                set {
+                    object column = this[this.tableIspsreq.cas_vytv_reqColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.cas_vytv_reqColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        System.DateTime changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(System.DateTime)) 
+                                    || (changedColumn != ((System.DateTime)(column))))) {
+                            this[this.tableIspsreq.cas_vytv_reqColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(15)]
+            public Telvovio.General.GString agenda {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsreq.agendaColumn], ((ushort)(this.tableIspsreq.agendaColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsreq.agendaColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.agendaColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsreq.agendaColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(15)]
+            public Telvovio.General.GString agendova_role {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsreq.agendova_roleColumn], ((ushort)(this.tableIspsreq.agendova_roleColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsreq.agendova_roleColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.agendova_roleColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsreq.agendova_roleColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(36)]
+            public Telvovio.General.GString ovm {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsreq.ovmColumn], ((ushort)(this.tableIspsreq.ovmColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsreq.ovmColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.ovmColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsreq.ovmColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(100)]
+            public Telvovio.General.GString uzivatel {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsreq.uzivatelColumn], ((ushort)(this.tableIspsreq.uzivatelColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsreq.uzivatelColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.uzivatelColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsreq.uzivatelColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(254)]
+            public Telvovio.General.GString duvod_ucel {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsreq.duvod_ucelColumn], ((ushort)(this.tableIspsreq.duvod_ucelColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsreq.duvod_ucelColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.duvod_ucelColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsreq.duvod_ucelColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Telvovio.General.GInt16 typ_req {
+                get {
+                    return Telvovio.General.GInt16.Parse(this[this.tableIspsreq.typ_reqColumn]);
+                }
+                set {
+                    object column = this[this.tableIspsreq.typ_reqColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.typ_reqColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        short changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(short)) 
+                                    || (changedColumn != ((short)(column))))) {
+                            this[this.tableIspsreq.typ_reqColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(36)]
+            public Telvovio.General.GString pozadavek_uid {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsreq.pozadavek_uidColumn], ((ushort)(this.tableIspsreq.pozadavek_uidColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsreq.pozadavek_uidColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.pozadavek_uidColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsreq.pozadavek_uidColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(36)]
+            public Telvovio.General.GString prestupek_id {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsreq.prestupek_idColumn], ((ushort)(this.tableIspsreq.prestupek_idColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsreq.prestupek_idColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.prestupek_idColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsreq.prestupek_idColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(36)]
+            public Telvovio.General.GString evidencni_cislo {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsreq.evidencni_cisloColumn], ((ushort)(this.tableIspsreq.evidencni_cisloColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsreq.evidencni_cisloColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.evidencni_cisloColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsreq.evidencni_cisloColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Telvovio.General.GDateTime cas_vytv_res {
+                get {
+                    return Telvovio.General.GDateTime.Parse(this[this.tableIspsreq.cas_vytv_resColumn]);
+                }
+                set {
+                    object column = this[this.tableIspsreq.cas_vytv_resColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.cas_vytv_resColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        System.DateTime changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(System.DateTime)) 
+                                    || (changedColumn != ((System.DateTime)(column))))) {
+                            this[this.tableIspsreq.cas_vytv_resColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Telvovio.General.GInt16 typ_duv {
+                get {
+                    return Telvovio.General.GInt16.Parse(this[this.tableIspsreq.typ_duvColumn]);
+                }
+                set {
+                    object column = this[this.tableIspsreq.typ_duvColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.typ_duvColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        short changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(short)) 
+                                    || (changedColumn != ((short)(column))))) {
+                            this[this.tableIspsreq.typ_duvColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Telvovio.General.GInt16 s_blokace {
+                get {
+                    return Telvovio.General.GInt16.Parse(this[this.tableIspsreq.s_blokaceColumn]);
+                }
+                set {
+                    object column = this[this.tableIspsreq.s_blokaceColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.s_blokaceColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        short changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(short)) 
+                                    || (changedColumn != ((short)(column))))) {
+                            this[this.tableIspsreq.s_blokaceColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(254)]
+            public Telvovio.General.GString poznamka {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsreq.poznamkaColumn], ((ushort)(this.tableIspsreq.poznamkaColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsreq.poznamkaColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.poznamkaColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsreq.poznamkaColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Telvovio.General.GInt16 aktivita {
+                get {
+                    return Telvovio.General.GInt16.Parse(this[this.tableIspsreq.aktivitaColumn]);
+                }
+                set {
+                    object column = this[this.tableIspsreq.aktivitaColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.aktivitaColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        short changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(short)) 
+                                    || (changedColumn != ((short)(column))))) {
+                            this[this.tableIspsreq.aktivitaColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Telvovio.General.GDateTime dat_zmena {
+                get {
+                    return Telvovio.General.GDateTime.Parse(this[this.tableIspsreq.dat_zmenaColumn]);
+                }
+                set {
+                    object column = this[this.tableIspsreq.dat_zmenaColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.dat_zmenaColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        System.DateTime changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(System.DateTime)) 
+                                    || (changedColumn != ((System.DateTime)(column))))) {
+                            this[this.tableIspsreq.dat_zmenaColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(12)]
+            public Telvovio.General.GString zmenu_prov {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsreq.zmenu_provColumn], ((ushort)(this.tableIspsreq.zmenu_provColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsreq.zmenu_provColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.zmenu_provColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsreq.zmenu_provColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(12)]
+            public Telvovio.General.GString ixs_esu {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsreq.ixs_esuColumn], ((ushort)(this.tableIspsreq.ixs_esuColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsreq.ixs_esuColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.ixs_esuColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsreq.ixs_esuColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(12)]
+            public Telvovio.General.GString ixp {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsreq.ixpColumn], ((ushort)(this.tableIspsreq.ixpColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsreq.ixpColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.ixpColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsreq.ixpColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] pdf {
+                get {
+                    try {
+                        return ((byte[])(this[this.tableIspsreq.pdfColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'pdf\' in table \'Ispsreq\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableIspsreq.pdfColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Telvovio.General.GInt32 cislo_podani {
+                get {
+                    return Telvovio.General.GInt32.Parse(this[this.tableIspsreq.cislo_podaniColumn]);
+                }
+                set {
+                    object column = this[this.tableIspsreq.cislo_podaniColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.cislo_podaniColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        int changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(int)) 
+                                    || (changedColumn != ((int)(column))))) {
+                            this[this.tableIspsreq.cislo_podaniColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Telvovio.General.GInt16 rok_podani {
+                get {
+                    return Telvovio.General.GInt16.Parse(this[this.tableIspsreq.rok_podaniColumn]);
+                }
+                set {
+                    object column = this[this.tableIspsreq.rok_podaniColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.rok_podaniColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        short changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(short)) 
+                                    || (changedColumn != ((short)(column))))) {
+                            this[this.tableIspsreq.rok_podaniColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Telvovio.General.GString typ_duv_txt {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsreq.typ_duv_txtColumn], ((ushort)(this.tableIspsreq.typ_duv_txtColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsreq.typ_duv_txtColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsreq.typ_duv_txtColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsreq.typ_duv_txtColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
+        public partial class IspsosoRow : Telvovio.General.GDataRow, Telvovio.General.GeneratedBy.GDataSetGenerator478 {
+            
+            private IspsosoDataTable tableIspsoso;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal IspsosoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableIspsoso = ((IspsosoDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(36)]
+            public Telvovio.General.GString zprava_isep {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsoso.zprava_isepColumn], ((ushort)(this.tableIspsoso.zprava_isepColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsoso.zprava_isepColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsoso.zprava_isepColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsoso.zprava_isepColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Telvovio.General.GInt32 poradi_oso {
+                get {
+                    return Telvovio.General.GInt32.Parse(this[this.tableIspsoso.poradi_osoColumn]);
+                }
+                set {
+                    object column = this[this.tableIspsoso.poradi_osoColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsoso.poradi_osoColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        int changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(int)) 
+                                    || (changedColumn != ((int)(column))))) {
+                            this[this.tableIspsoso.poradi_osoColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(24)]
+            public Telvovio.General.GString aifo {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsoso.aifoColumn], ((ushort)(this.tableIspsoso.aifoColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsoso.aifoColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsoso.aifoColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsoso.aifoColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(100)]
+            public Telvovio.General.GString jmeno {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsoso.jmenoColumn], ((ushort)(this.tableIspsoso.jmenoColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsoso.jmenoColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsoso.jmenoColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsoso.jmenoColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(100)]
+            public Telvovio.General.GString prijmeni {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsoso.prijmeniColumn], ((ushort)(this.tableIspsoso.prijmeniColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsoso.prijmeniColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsoso.prijmeniColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsoso.prijmeniColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Telvovio.General.GLengthAttribute(100)]
+            public Telvovio.General.GString rodne_prijmeni {
+                get {
+                    return Telvovio.General.GString.Parse(this[this.tableIspsoso.rodne_prijmeniColumn], ((ushort)(this.tableIspsoso.rodne_prijmeniColumn.MaxLength)));
+                }
+                set {
+                    object column = this[this.tableIspsoso.rodne_prijmeniColumn];
+                    if ((value == null || value.IsNull)) {
+                        if ((column != global::System.DBNull.Value)) {
+                            this[this.tableIspsoso.rodne_prijmeniColumn] = global::System.DBNull.Value;
+                        }
+                    }
+                    else {
+                        string changedColumn = value.BaseValue;
+                        if (((column.GetType() != typeof(string)) 
+                                    || (changedColumn != ((string)(column))))) {
+                            this[this.tableIspsoso.rodne_prijmeniColumn] = changedColumn;
+                        }
+                    }
+                }
+            }
+        }
+    }
+}
