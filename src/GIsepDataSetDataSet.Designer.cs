@@ -12,6 +12,219 @@ namespace Telvovio.Isep.Interface {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class IspsreqDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable, global::Telvovio.General.GeneratedBy.GDataSetGenerator478, global::System.Collections.Generic.IEnumerable<IspsreqRow> {
+            private global::System.Data.DataColumn columnzprava_isep;
+            private global::System.Data.DataColumn columncas_vytv_req;
+            private global::System.Data.DataColumn columnagenda;
+            private global::System.Data.DataColumn columnagendova_role;
+            private global::System.Data.DataColumn columnovm;
+            private global::System.Data.DataColumn columnuzivatel;
+            private global::System.Data.DataColumn columnduvod_ucel;
+            private global::System.Data.DataColumn columntyp_req;
+            private global::System.Data.DataColumn columnpozadavek_uid;
+            private global::System.Data.DataColumn columnprestupek_id;
+            private global::System.Data.DataColumn columnevidencni_cislo;
+            private global::System.Data.DataColumn columncas_vytv_res;
+            private global::System.Data.DataColumn columntyp_duv;
+            private global::System.Data.DataColumn columns_blokace;
+            private global::System.Data.DataColumn columnpoznamka;
+            private global::System.Data.DataColumn columnaktivita;
+            private global::System.Data.DataColumn columndat_zmena;
+            private global::System.Data.DataColumn columnzmenu_prov;
+            private global::System.Data.DataColumn columnixs_esu;
+            private global::System.Data.DataColumn columnixp;
+            private global::System.Data.DataColumn columnpdf;
+            private global::System.Data.DataColumn columncislo_podani;
+            private global::System.Data.DataColumn columnrok_podani;
+            private global::System.Data.DataColumn columntyp_duv_txt;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn zprava_isepColumn {
+                get {
+                    return this.columnzprava_isep;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn cas_vytv_reqColumn {
+                get {
+                    return this.columncas_vytv_req;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn agendaColumn {
+                get {
+                    return this.columnagenda;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn agendova_roleColumn {
+                get {
+                    return this.columnagendova_role;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ovmColumn {
+                get {
+                    return this.columnovm;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn uzivatelColumn {
+                get {
+                    return this.columnuzivatel;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn duvod_ucelColumn {
+                get {
+                    return this.columnduvod_ucel;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn typ_reqColumn {
+                get {
+                    return this.columntyp_req;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pozadavek_uidColumn {
+                get {
+                    return this.columnpozadavek_uid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn prestupek_idColumn {
+                get {
+                    return this.columnprestupek_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn evidencni_cisloColumn {
+                get {
+                    return this.columnevidencni_cislo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn cas_vytv_resColumn {
+                get {
+                    return this.columncas_vytv_res;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn typ_duvColumn {
+                get {
+                    return this.columntyp_duv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn s_blokaceColumn {
+                get {
+                    return this.columns_blokace;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn poznamkaColumn {
+                get {
+                    return this.columnpoznamka;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn aktivitaColumn {
+                get {
+                    return this.columnaktivita;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dat_zmenaColumn {
+                get {
+                    return this.columndat_zmena;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn zmenu_provColumn {
+                get {
+                    return this.columnzmenu_prov;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ixs_esuColumn {
+                get {
+                    return this.columnixs_esu;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ixpColumn {
+                get {
+                    return this.columnixp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pdfColumn {
+                get {
+                    return this.columnpdf;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn cislo_podaniColumn {
+                get {
+                    return this.columncislo_podani;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn rok_podaniColumn {
+                get {
+                    return this.columnrok_podani;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn typ_duv_txtColumn {
+                get {
+                    return this.columntyp_duv_txt;
+                }
+            }
+            
+            public event IspsreqRowChangeEventHandler IspsreqRowChanging;
+            
+            public event IspsreqRowChangeEventHandler IspsreqRowChanged;
+            
+            public event IspsreqRowChangeEventHandler IspsreqRowDeleting;
+            
+            public event IspsreqRowChangeEventHandler IspsreqRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public IspsreqDataTable() {
+                this.TableName = "Ispsreq";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
