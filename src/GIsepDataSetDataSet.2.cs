@@ -628,6 +628,163 @@ namespace Telvovio.Isep.Interface {
                 this.InitClass();
                 this.EndInit();
             }
+            
+            [DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnzprava_isep = new global::System.Data.DataColumn("zprava_isep", typeof(global::System.String), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnzprava_isep);
+                this.columnporadi_oso = new global::System.Data.DataColumn("poradi_oso", typeof(global::System.Int32), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnporadi_oso);
+                this.columnporadi_org = new global::System.Data.DataColumn("poradi_org", typeof(global::System.Int32), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnporadi_org);
+                this.columnporadi_blk = new global::System.Data.DataColumn("poradi_blk", typeof(global::System.Int32), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnporadi_blk);
+                this.columncislo_bloku = new global::System.Data.DataColumn("cislo_bloku", typeof(global::System.String), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncislo_bloku);
+                this.columnaktivita = new global::System.Data.DataColumn("aktivita", typeof(global::System.Int16), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnaktivita);
+                this.columndat_zmena = new global::System.Data.DataColumn("dat_zmena", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndat_zmena);
+                this.columnzmenu_prov = new global::System.Data.DataColumn("zmenu_prov", typeof(global::System.String), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnzmenu_prov);
+                this.columnzprava_isep.MaxLength = 36;
+                this.columncislo_bloku.MaxLength = 50;
+                this.columnzmenu_prov.MaxLength = 12;
+            }
+            
+            [DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new IspsblkRow(builder);
+            }
+            
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.IspsblkRowChanged != null)) {
+                    this.IspsblkRowChanged(this, new IspsblkRowChangeEvent(((IspsblkRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.IspsblkRowChanging != null)) {
+                    this.IspsblkRowChanging(this, new IspsblkRowChangeEvent(((IspsblkRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.IspsblkRowDeleted != null)) {
+                    this.IspsblkRowDeleted(this, new IspsblkRowChangeEvent(((IspsblkRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.IspsblkRowDeleting != null)) {
+                    this.IspsblkRowDeleting(this, new IspsblkRowChangeEvent(((IspsblkRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            public void RemoveIspsblkRow(IspsblkRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [DebuggerNonUserCode()]
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
+                XmlSchemaComplexType type = new XmlSchemaComplexType();
+                XmlSchemaSequence sequence = new XmlSchemaSequence();
+                GIsepDataSetDataSet ds = new GIsepDataSetDataSet();
+                XmlSchemaAny any1 = new XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                XmlSchemaAny any2 = new XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                XmlSchemaAttribute attribute1 = new XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                XmlSchemaAttribute attribute2 = new XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "IspsblkDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+
+            public new GDataRowCollection<IspsblkRow> Rows {
+                get { return new GDataRowCollection<IspsblkRow>(base.Rows); }
+            }
+
+            public virtual IEnumerator<IspsblkRow> GetEnumerator() {
+                return Rows.GetEnumerator();
+            }
+
+            [DebuggerNonUserCode()]
+            IEnumerator IEnumerable.GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [DebuggerNonUserCode()]
+            public IspsblkRow AddIspsblkRow(GString zprava_isep, GInt32 poradi_oso, GInt32 poradi_org, GInt32 poradi_blk, GString cislo_bloku, GInt16 aktivita, GDateTime dat_zmena, GString zmenu_prov) {
+                IspsblkRow rowIspsblkRow = ((IspsblkRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        (zprava_isep != null)?zprava_isep.DbValue:null,
+                        (poradi_oso != null)?poradi_oso.DbValue:null,
+                        (poradi_org != null)?poradi_org.DbValue:null,
+                        (poradi_blk != null)?poradi_blk.DbValue:null,
+                        (cislo_bloku != null)?cislo_bloku.DbValue:null,
+                        (aktivita != null)?aktivita.DbValue:null,
+                        (dat_zmena != null)?dat_zmena.DbValue:null,
+                        (zmenu_prov != null)?zmenu_prov.DbValue:null};
+                rowIspsblkRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowIspsblkRow);
+                return rowIspsblkRow;
+            }
         }
     }
 }
