@@ -10,6 +10,270 @@ namespace Telvovio.Isep.Interface {
         ///</summary>
         public partial class IspsopiDataTable : global::System.Data.DataTable, global::System.Collections.Generic.IEnumerable<IspsopiRow>, global::System.Collections.IEnumerable, Telvovio.General.GeneratedBy.GDataSetGenerator478 {
             
+            private global::System.Data.DataColumn columnzprava_isep;
+            
+            private global::System.Data.DataColumn columnporadi_oso;
+            
+            private global::System.Data.DataColumn columnporadi_org;
+            
+            private global::System.Data.DataColumn columnporadi_par;
+            
+            private global::System.Data.DataColumn columnzakon;
+            
+            private global::System.Data.DataColumn columnparagraf;
+            
+            private global::System.Data.DataColumn columnodstavec;
+            
+            private global::System.Data.DataColumn columnpismeno;
+            
+            private global::System.Data.DataColumn columntyp_zav;
+            
+            private global::System.Data.DataColumn columntyp_zav_txt;
+            
+            private global::System.Data.DataColumn columnprestupek_txt;
+            
+            private global::System.Data.DataColumn columndat_rozhodnuti;
+            
+            private global::System.Data.DataColumn columndat_prm;
+            
+            private global::System.Data.DataColumn columnorg_oznaceni;
+            
+            private global::System.Data.DataColumn columnorg_sidlo;
+            
+            private global::System.Data.DataColumn columnsankce;
+            
+            private global::System.Data.DataColumn columntyp_org_isep;
+            
+            private global::System.Data.DataColumn columntyp_org_isep_txt;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn zprava_isepColumn {
+                get {
+                    return this.columnzprava_isep;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn poradi_osoColumn {
+                get {
+                    return this.columnporadi_oso;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn poradi_orgColumn {
+                get {
+                    return this.columnporadi_org;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn poradi_parColumn {
+                get {
+                    return this.columnporadi_par;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn zakonColumn {
+                get {
+                    return this.columnzakon;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn paragrafColumn {
+                get {
+                    return this.columnparagraf;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn odstavecColumn {
+                get {
+                    return this.columnodstavec;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pismenoColumn {
+                get {
+                    return this.columnpismeno;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn typ_zavColumn {
+                get {
+                    return this.columntyp_zav;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn typ_zav_txtColumn {
+                get {
+                    return this.columntyp_zav_txt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn prestupek_txtColumn {
+                get {
+                    return this.columnprestupek_txt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dat_rozhodnutiColumn {
+                get {
+                    return this.columndat_rozhodnuti;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dat_prmColumn {
+                get {
+                    return this.columndat_prm;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn org_oznaceniColumn {
+                get {
+                    return this.columnorg_oznaceni;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn org_sidloColumn {
+                get {
+                    return this.columnorg_sidlo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sankceColumn {
+                get {
+                    return this.columnsankce;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn typ_org_isepColumn {
+                get {
+                    return this.columntyp_org_isep;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn typ_org_isep_txtColumn {
+                get {
+                    return this.columntyp_org_isep_txt;
+                }
+            }
+            
+            public event IspsopiRowChangeEventHandler IspsopiRowChanging;
+            
+            public event IspsopiRowChangeEventHandler IspsopiRowChanged;
+            
+            public event IspsopiRowChangeEventHandler IspsopiRowDeleting;
+            
+            public event IspsopiRowChangeEventHandler IspsopiRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public IspsopiDataTable() {
+                this.TableName = "Ispsopi";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnzprava_isep = new global::System.Data.DataColumn("zprava_isep", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnzprava_isep);
+                this.columnporadi_oso = new global::System.Data.DataColumn("poradi_oso", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnporadi_oso);
+                this.columnporadi_org = new global::System.Data.DataColumn("poradi_org", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnporadi_org);
+                this.columnporadi_par = new global::System.Data.DataColumn("poradi_par", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnporadi_par);
+                this.columnzakon = new global::System.Data.DataColumn("zakon", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnzakon);
+                this.columnparagraf = new global::System.Data.DataColumn("paragraf", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnparagraf);
+                this.columnodstavec = new global::System.Data.DataColumn("odstavec", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnodstavec);
+                this.columnpismeno = new global::System.Data.DataColumn("pismeno", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpismeno);
+                this.columntyp_zav = new global::System.Data.DataColumn("typ_zav", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntyp_zav);
+                this.columntyp_zav_txt = new global::System.Data.DataColumn("typ_zav_txt", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntyp_zav_txt);
+                this.columnprestupek_txt = new global::System.Data.DataColumn("prestupek_txt", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnprestupek_txt);
+                this.columndat_rozhodnuti = new global::System.Data.DataColumn("dat_rozhodnuti", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndat_rozhodnuti);
+                this.columndat_prm = new global::System.Data.DataColumn("dat_prm", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndat_prm);
+                this.columnorg_oznaceni = new global::System.Data.DataColumn("org_oznaceni", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnorg_oznaceni);
+                this.columnorg_sidlo = new global::System.Data.DataColumn("org_sidlo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnorg_sidlo);
+                this.columnsankce = new global::System.Data.DataColumn("sankce", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsankce);
+                this.columntyp_org_isep = new global::System.Data.DataColumn("typ_org_isep", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntyp_org_isep);
+                this.columntyp_org_isep_txt = new global::System.Data.DataColumn("typ_org_isep_txt", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntyp_org_isep_txt);
+                this.columnzprava_isep.MaxLength = 36;
+                this.columnzakon.MaxLength = 100;
+                this.columnparagraf.MaxLength = 4;
+                this.columnpismeno.MaxLength = 3;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new IspsopiRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.IspsopiRowChanged != null)) {
+                    this.IspsopiRowChanged(this, new IspsopiRowChangeEvent(((IspsopiRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.IspsopiRowChanging != null)) {
+                    this.IspsopiRowChanging(this, new IspsopiRowChangeEvent(((IspsopiRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.IspsopiRowDeleted != null)) {
+                    this.IspsopiRowDeleted(this, new IspsopiRowChangeEvent(((IspsopiRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.IspsopiRowDeleting != null)) {
+                    this.IspsopiRowDeleting(this, new IspsopiRowChangeEvent(((IspsopiRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveIspsopiRow(IspsopiRow row) {
+                this.Rows.Remove(row);
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public IspsopiRow AddIspsopiRow(Telvovio.General.GString zprava_isep, Telvovio.General.GInt32 poradi_oso, Telvovio.General.GInt32 poradi_org, Telvovio.General.GInt32 poradi_par, Telvovio.General.GString zakon, Telvovio.General.GString paragraf, Telvovio.General.GInt16 odstavec, Telvovio.General.GString pismeno, Telvovio.General.GInt16 typ_zav, Telvovio.General.GString typ_zav_txt, Telvovio.General.GString prestupek_txt, Telvovio.General.GDateTime dat_rozhodnuti, Telvovio.General.GDateTime dat_prm, Telvovio.General.GString org_oznaceni, Telvovio.General.GString org_sidlo, Telvovio.General.GString sankce, Telvovio.General.GInt16 typ_org_isep, Telvovio.General.GString typ_org_isep_txt) {
                 IspsopiRow rowIspsopiRow = ((IspsopiRow)(this.NewRow()));
@@ -64,6 +328,17 @@ namespace Telvovio.Isep.Interface {
             
             public virtual global::System.Collections.Generic.IEnumerator<IspsopiRow> GetEnumerator() {
                 return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            public new Telvovio.General.GDataRowCollection<IspsopiRow> Rows {
+                get {
+                    return new Telvovio.General.GDataRowCollection<IspsopiRow>(base.Rows);
+                }
             }
         }
         
