@@ -13,6 +13,156 @@ namespace Telvovio.Isep.Interface {
     ///</summary>
     public partial class GIsepDataSetDataSet : Telvovio.General.GDataSet, Telvovio.General.GeneratedBy.GDataSetGenerator478 {
         
+        private IspsreqDataTable tableIspsreq;
+        
+        private IspsosoDataTable tableIspsoso;
+        
+        private IspsorgDataTable tableIspsorg;
+        
+        private IspsparDataTable tableIspspar;
+        
+        private IspssnkDataTable tableIspssnk;
+        
+        private IspsblkDataTable tableIspsblk;
+        
+        private IspsopiDataTable tableIspsopi;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
+        public GIsepDataSetDataSet() {
+            this.BeginInit();
+            this.DataSetName = "GIsepDataSet";
+            this.tableIspsreq = new IspsreqDataTable();
+            base.Tables.Add(this.tableIspsreq);
+            this.tableIspsoso = new IspsosoDataTable();
+            base.Tables.Add(this.tableIspsoso);
+            this.tableIspsorg = new IspsorgDataTable();
+            base.Tables.Add(this.tableIspsorg);
+            this.tableIspspar = new IspsparDataTable();
+            base.Tables.Add(this.tableIspspar);
+            this.tableIspssnk = new IspssnkDataTable();
+            base.Tables.Add(this.tableIspssnk);
+            this.tableIspsblk = new IspsblkDataTable();
+            base.Tables.Add(this.tableIspsblk);
+            this.tableIspsopi = new IspsopiDataTable();
+            base.Tables.Add(this.tableIspsopi);
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
+        public IspsreqDataTable Ispsreq {
+            get {
+                return this.tableIspsreq;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
+        public IspsosoDataTable Ispsoso {
+            get {
+                return this.tableIspsoso;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
+        public IspsorgDataTable Ispsorg {
+            get {
+                return this.tableIspsorg;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
+        public IspsparDataTable Ispspar {
+            get {
+                return this.tableIspspar;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
+        public IspssnkDataTable Ispssnk {
+            get {
+                return this.tableIspssnk;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
+        public IspsblkDataTable Ispsblk {
+            get {
+                return this.tableIspsblk;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
+        public IspsopiDataTable Ispsopi {
+            get {
+                return this.tableIspsopi;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
+        protected override XmlSchema GetSchemaSerializable() {
+            // The dataset's own schema, written out and read back as an XmlSchema.
+            MemoryStream stream = new MemoryStream();
+            this.WriteXmlSchema(new XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return XmlSchema.Read(new XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
+        public static XmlSchemaComplexType GetTypedDataSetSchema(XmlSchemaSet xs) {
+            // Named by the class's XmlSchemaProvider attribute: the type is any content of the
+            // dataset's namespace, and the dataset's schema is registered in the set once.
+            GIsepDataSetDataSet ds = new GIsepDataSetDataSet();
+            XmlSchemaComplexType type = new XmlSchemaComplexType();
+            XmlSchemaSequence sequence = new XmlSchemaSequence();
+            XmlSchemaAny any = new XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                MemoryStream s1 = new MemoryStream();
+                MemoryStream s2 = new MemoryStream();
+                try {
+                    dsSchema.Write(s1);
+                    for (System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        XmlSchema schema = ((XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
