@@ -11,6 +11,7 @@ namespace Telvovio.Isep.Interface
         public string FullResponseText { get; set; }
         public GIsepSOAPException(string fullResponseText) : base(fullResponseText)
         {
+            FullResponseText = fullResponseText;
         }
     }
 
