@@ -72,8 +72,8 @@ public class DataSetTests
     public void TypedTableSchemaAddsTheDataSetSchemaOnce()
     {
         XmlSchemaSet set = new XmlSchemaSet();
-        XmlSchemaComplexType type = GIsepDataSetDataSet.IspsblkDataTable.GetTypedTableSchema(set);
         GIsepDataSetDataSet.IspsreqDataTable.GetTypedTableSchema(set);
+        XmlSchemaComplexType type = GIsepDataSetDataSet.IspsblkDataTable.GetTypedTableSchema(set);
 
         Assert.Equal(1, set.Count);
         Assert.Contains(type.Attributes.Cast<XmlSchemaAttribute>(), a => a.Name == "tableTypeName" && a.FixedValue == "IspsblkDataTable");
