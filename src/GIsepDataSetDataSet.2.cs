@@ -770,6 +770,30 @@ namespace Telvovio.Isep.Interface {
             }
 
             [DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                IspsblkDataTable cln = ((IspsblkDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [DebuggerNonUserCode()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new IspsblkDataTable();
+            }
+
+            [DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnzprava_isep = base.Columns["zprava_isep"];
+                this.columnporadi_oso = base.Columns["poradi_oso"];
+                this.columnporadi_org = base.Columns["poradi_org"];
+                this.columnporadi_blk = base.Columns["poradi_blk"];
+                this.columncislo_bloku = base.Columns["cislo_bloku"];
+                this.columnaktivita = base.Columns["aktivita"];
+                this.columndat_zmena = base.Columns["dat_zmena"];
+                this.columnzmenu_prov = base.Columns["zmenu_prov"];
+            }
+
+            [DebuggerNonUserCode()]
             public IspsblkRow AddIspsblkRow(GString zprava_isep, GInt32 poradi_oso, GInt32 poradi_org, GInt32 poradi_blk, GString cislo_bloku, GInt16 aktivita, GDateTime dat_zmena, GString zmenu_prov) {
                 IspsblkRow rowIspsblkRow = ((IspsblkRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {

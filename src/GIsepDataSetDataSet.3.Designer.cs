@@ -335,6 +335,40 @@ namespace Telvovio.Isep.Interface {
                 return this.Rows.GetEnumerator();
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                IspsopiDataTable cln = ((IspsopiDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new IspsopiDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnzprava_isep = base.Columns["zprava_isep"];
+                this.columnporadi_oso = base.Columns["poradi_oso"];
+                this.columnporadi_org = base.Columns["poradi_org"];
+                this.columnporadi_par = base.Columns["poradi_par"];
+                this.columnzakon = base.Columns["zakon"];
+                this.columnparagraf = base.Columns["paragraf"];
+                this.columnodstavec = base.Columns["odstavec"];
+                this.columnpismeno = base.Columns["pismeno"];
+                this.columntyp_zav = base.Columns["typ_zav"];
+                this.columntyp_zav_txt = base.Columns["typ_zav_txt"];
+                this.columnprestupek_txt = base.Columns["prestupek_txt"];
+                this.columndat_rozhodnuti = base.Columns["dat_rozhodnuti"];
+                this.columndat_prm = base.Columns["dat_prm"];
+                this.columnorg_oznaceni = base.Columns["org_oznaceni"];
+                this.columnorg_sidlo = base.Columns["org_sidlo"];
+                this.columnsankce = base.Columns["sankce"];
+                this.columntyp_org_isep = base.Columns["typ_org_isep"];
+                this.columntyp_org_isep_txt = base.Columns["typ_org_isep_txt"];
+            }
+            
             public new Telvovio.General.GDataRowCollection<IspsopiRow> Rows {
                 get {
                     return new Telvovio.General.GDataRowCollection<IspsopiRow>(base.Rows);

@@ -227,6 +227,46 @@ namespace Telvovio.Isep.Interface {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                IspsreqDataTable cln = ((IspsreqDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new IspsreqDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnzprava_isep = base.Columns["zprava_isep"];
+                this.columncas_vytv_req = base.Columns["cas_vytv_req"];
+                this.columnagenda = base.Columns["agenda"];
+                this.columnagendova_role = base.Columns["agendova_role"];
+                this.columnovm = base.Columns["ovm"];
+                this.columnuzivatel = base.Columns["uzivatel"];
+                this.columnduvod_ucel = base.Columns["duvod_ucel"];
+                this.columntyp_req = base.Columns["typ_req"];
+                this.columnpozadavek_uid = base.Columns["pozadavek_uid"];
+                this.columnprestupek_id = base.Columns["prestupek_id"];
+                this.columnevidencni_cislo = base.Columns["evidencni_cislo"];
+                this.columncas_vytv_res = base.Columns["cas_vytv_res"];
+                this.columntyp_duv = base.Columns["typ_duv"];
+                this.columns_blokace = base.Columns["s_blokace"];
+                this.columnpoznamka = base.Columns["poznamka"];
+                this.columnaktivita = base.Columns["aktivita"];
+                this.columndat_zmena = base.Columns["dat_zmena"];
+                this.columnzmenu_prov = base.Columns["zmenu_prov"];
+                this.columnixs_esu = base.Columns["ixs_esu"];
+                this.columnixp = base.Columns["ixp"];
+                this.columnpdf = base.Columns["pdf"];
+                this.columncislo_podani = base.Columns["cislo_podani"];
+                this.columnrok_podani = base.Columns["rok_podani"];
+                this.columntyp_duv_txt = base.Columns["typ_duv_txt"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnzprava_isep = new global::System.Data.DataColumn("zprava_isep", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnzprava_isep);
