@@ -107,6 +107,47 @@ namespace Telvovio.Isep.Interface {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
+        public override DataSet Clone() {
+            GIsepDataSetDataSet cln = ((GIsepDataSetDataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
+        internal void InitVars() {
+            this.tableIspsreq = ((IspsreqDataTable)(base.Tables["Ispsreq"]));
+            if ((this.tableIspsreq != null)) {
+                this.tableIspsreq.InitVars();
+            }
+            this.tableIspsoso = ((IspsosoDataTable)(base.Tables["Ispsoso"]));
+            if ((this.tableIspsoso != null)) {
+                this.tableIspsoso.InitVars();
+            }
+            this.tableIspsorg = ((IspsorgDataTable)(base.Tables["Ispsorg"]));
+            if ((this.tableIspsorg != null)) {
+                this.tableIspsorg.InitVars();
+            }
+            this.tableIspspar = ((IspsparDataTable)(base.Tables["Ispspar"]));
+            if ((this.tableIspspar != null)) {
+                this.tableIspspar.InitVars();
+            }
+            this.tableIspssnk = ((IspssnkDataTable)(base.Tables["Ispssnk"]));
+            if ((this.tableIspssnk != null)) {
+                this.tableIspssnk.InitVars();
+            }
+            this.tableIspsblk = ((IspsblkDataTable)(base.Tables["Ispsblk"]));
+            if ((this.tableIspsblk != null)) {
+                this.tableIspsblk.InitVars();
+            }
+            this.tableIspsopi = ((IspsopiDataTable)(base.Tables["Ispsopi"]));
+            if ((this.tableIspsopi != null)) {
+                this.tableIspsopi.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
         protected override XmlSchema GetSchemaSerializable() {
             // The dataset's own schema, written out and read back as an XmlSchema.
             MemoryStream stream = new MemoryStream();

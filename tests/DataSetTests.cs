@@ -78,4 +78,22 @@ public class DataSetTests
         Assert.Equal(1, set.Count);
         Assert.Contains(type.Attributes.Cast<XmlSchemaAttribute>(), a => a.Name == "tableTypeName" && a.FixedValue == "IspsblkDataTable");
     }
+
+    [Fact]
+    public void CopiesAndChangesKeepTheTypedTables()
+    {
+        GIsepDataSetDataSet ds = new GIsepDataSetDataSet();
+        AddRequest(ds, "req-1", null);
+        AddRequest(ds, "req-2", null);
+        AddPerson(ds, 1, "Petr");
+
+        foreach (GIsepDataSetDataSet copy in new[] { ds.GetChanges(), ds.Copy() })
+        {
+            Assert.Equal(2, copy.Ispsreq.Rows.Count);
+            Assert.Equal("req-2", copy.Ispsreq.Rows[1].zprava_isep.BaseValue);
+            Assert.Equal("Petr", copy.Ispsoso.Rows[0].jmeno.BaseValue);
+        }
+        GIsepDataSetDataSet.IspsreqDataTable requests = (GIsepDataSetDataSet.IspsreqDataTable)ds.Ispsreq.Copy();
+        Assert.Equal("req-1", requests.Rows[0].zprava_isep.BaseValue);
+    }
 }

@@ -22,7 +22,7 @@ public class TableTests
             null, null, null, null, null, null, null, null, I16(1), D(Den), S("novak"), null, null, null, null, null, null, null, null, null, null, null, null);
     }
 
-    private static GIsepDataSetDataSet.IspsreqRow AddRequest(GIsepDataSetDataSet ds, string zprava, byte[] pdf)
+    internal static GIsepDataSetDataSet.IspsreqRow AddRequest(GIsepDataSetDataSet ds, string zprava, byte[] pdf)
     {
         return ds.Ispsreq.AddIspsreqRow(S(zprava), D(Den), S("A1343"), S("CR5432"), null, S("Jan Novák"), null, I16(1), null, null,
             S("EC-17"), null, I16(2), null, null, I16(1), D(Den), S("novak"), null, null, pdf, I32(17), I16(2026), null);
