@@ -396,17 +396,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsreq.zprava_isepColumn], ((ushort)(this.tableIspsreq.zprava_isepColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsreq.zprava_isepColumn];
+                    object current = this[this.tableIspsreq.zprava_isepColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.zprava_isepColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsreq.zprava_isepColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsreq.zprava_isepColumn] = newValue;
                         }
                     }
                 }
@@ -418,17 +418,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableIspsreq.cas_vytv_reqColumn]);
                 }
                 set {
-                    object column = this[this.tableIspsreq.cas_vytv_reqColumn];
+                    object current = this[this.tableIspsreq.cas_vytv_reqColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.cas_vytv_reqColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        System.DateTime changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(System.DateTime)) 
-                                    || (changedColumn != ((System.DateTime)(column))))) {
-                            this[this.tableIspsreq.cas_vytv_reqColumn] = changedColumn;
+                        System.DateTime newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(System.DateTime)) 
+                                    || (newValue != ((System.DateTime)(current))))) {
+                            this[this.tableIspsreq.cas_vytv_reqColumn] = newValue;
                         }
                     }
                 }
@@ -441,17 +441,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsreq.agendaColumn], ((ushort)(this.tableIspsreq.agendaColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsreq.agendaColumn];
+                    object current = this[this.tableIspsreq.agendaColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.agendaColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsreq.agendaColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsreq.agendaColumn] = newValue;
                         }
                     }
                 }
@@ -464,17 +464,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsreq.agendova_roleColumn], ((ushort)(this.tableIspsreq.agendova_roleColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsreq.agendova_roleColumn];
+                    object current = this[this.tableIspsreq.agendova_roleColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.agendova_roleColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsreq.agendova_roleColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsreq.agendova_roleColumn] = newValue;
                         }
                     }
                 }
@@ -487,17 +487,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsreq.ovmColumn], ((ushort)(this.tableIspsreq.ovmColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsreq.ovmColumn];
+                    object current = this[this.tableIspsreq.ovmColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.ovmColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsreq.ovmColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsreq.ovmColumn] = newValue;
                         }
                     }
                 }
@@ -510,17 +510,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsreq.uzivatelColumn], ((ushort)(this.tableIspsreq.uzivatelColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsreq.uzivatelColumn];
+                    object current = this[this.tableIspsreq.uzivatelColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.uzivatelColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsreq.uzivatelColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsreq.uzivatelColumn] = newValue;
                         }
                     }
                 }
@@ -533,17 +533,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsreq.duvod_ucelColumn], ((ushort)(this.tableIspsreq.duvod_ucelColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsreq.duvod_ucelColumn];
+                    object current = this[this.tableIspsreq.duvod_ucelColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.duvod_ucelColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsreq.duvod_ucelColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsreq.duvod_ucelColumn] = newValue;
                         }
                     }
                 }
@@ -555,17 +555,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableIspsreq.typ_reqColumn]);
                 }
                 set {
-                    object column = this[this.tableIspsreq.typ_reqColumn];
+                    object current = this[this.tableIspsreq.typ_reqColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.typ_reqColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(short)) 
-                                    || (changedColumn != ((short)(column))))) {
-                            this[this.tableIspsreq.typ_reqColumn] = changedColumn;
+                        short newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(current))))) {
+                            this[this.tableIspsreq.typ_reqColumn] = newValue;
                         }
                     }
                 }
@@ -578,17 +578,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsreq.pozadavek_uidColumn], ((ushort)(this.tableIspsreq.pozadavek_uidColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsreq.pozadavek_uidColumn];
+                    object current = this[this.tableIspsreq.pozadavek_uidColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.pozadavek_uidColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsreq.pozadavek_uidColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsreq.pozadavek_uidColumn] = newValue;
                         }
                     }
                 }
@@ -601,17 +601,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsreq.prestupek_idColumn], ((ushort)(this.tableIspsreq.prestupek_idColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsreq.prestupek_idColumn];
+                    object current = this[this.tableIspsreq.prestupek_idColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.prestupek_idColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsreq.prestupek_idColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsreq.prestupek_idColumn] = newValue;
                         }
                     }
                 }
@@ -624,17 +624,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsreq.evidencni_cisloColumn], ((ushort)(this.tableIspsreq.evidencni_cisloColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsreq.evidencni_cisloColumn];
+                    object current = this[this.tableIspsreq.evidencni_cisloColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.evidencni_cisloColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsreq.evidencni_cisloColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsreq.evidencni_cisloColumn] = newValue;
                         }
                     }
                 }
@@ -646,17 +646,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableIspsreq.cas_vytv_resColumn]);
                 }
                 set {
-                    object column = this[this.tableIspsreq.cas_vytv_resColumn];
+                    object current = this[this.tableIspsreq.cas_vytv_resColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.cas_vytv_resColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        System.DateTime changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(System.DateTime)) 
-                                    || (changedColumn != ((System.DateTime)(column))))) {
-                            this[this.tableIspsreq.cas_vytv_resColumn] = changedColumn;
+                        System.DateTime newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(System.DateTime)) 
+                                    || (newValue != ((System.DateTime)(current))))) {
+                            this[this.tableIspsreq.cas_vytv_resColumn] = newValue;
                         }
                     }
                 }
@@ -668,17 +668,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableIspsreq.typ_duvColumn]);
                 }
                 set {
-                    object column = this[this.tableIspsreq.typ_duvColumn];
+                    object current = this[this.tableIspsreq.typ_duvColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.typ_duvColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(short)) 
-                                    || (changedColumn != ((short)(column))))) {
-                            this[this.tableIspsreq.typ_duvColumn] = changedColumn;
+                        short newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(current))))) {
+                            this[this.tableIspsreq.typ_duvColumn] = newValue;
                         }
                     }
                 }
@@ -690,17 +690,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableIspsreq.s_blokaceColumn]);
                 }
                 set {
-                    object column = this[this.tableIspsreq.s_blokaceColumn];
+                    object current = this[this.tableIspsreq.s_blokaceColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.s_blokaceColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(short)) 
-                                    || (changedColumn != ((short)(column))))) {
-                            this[this.tableIspsreq.s_blokaceColumn] = changedColumn;
+                        short newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(current))))) {
+                            this[this.tableIspsreq.s_blokaceColumn] = newValue;
                         }
                     }
                 }
@@ -713,17 +713,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsreq.poznamkaColumn], ((ushort)(this.tableIspsreq.poznamkaColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsreq.poznamkaColumn];
+                    object current = this[this.tableIspsreq.poznamkaColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.poznamkaColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsreq.poznamkaColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsreq.poznamkaColumn] = newValue;
                         }
                     }
                 }
@@ -735,17 +735,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableIspsreq.aktivitaColumn]);
                 }
                 set {
-                    object column = this[this.tableIspsreq.aktivitaColumn];
+                    object current = this[this.tableIspsreq.aktivitaColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.aktivitaColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(short)) 
-                                    || (changedColumn != ((short)(column))))) {
-                            this[this.tableIspsreq.aktivitaColumn] = changedColumn;
+                        short newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(current))))) {
+                            this[this.tableIspsreq.aktivitaColumn] = newValue;
                         }
                     }
                 }
@@ -757,17 +757,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableIspsreq.dat_zmenaColumn]);
                 }
                 set {
-                    object column = this[this.tableIspsreq.dat_zmenaColumn];
+                    object current = this[this.tableIspsreq.dat_zmenaColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.dat_zmenaColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        System.DateTime changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(System.DateTime)) 
-                                    || (changedColumn != ((System.DateTime)(column))))) {
-                            this[this.tableIspsreq.dat_zmenaColumn] = changedColumn;
+                        System.DateTime newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(System.DateTime)) 
+                                    || (newValue != ((System.DateTime)(current))))) {
+                            this[this.tableIspsreq.dat_zmenaColumn] = newValue;
                         }
                     }
                 }
@@ -780,17 +780,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsreq.zmenu_provColumn], ((ushort)(this.tableIspsreq.zmenu_provColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsreq.zmenu_provColumn];
+                    object current = this[this.tableIspsreq.zmenu_provColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.zmenu_provColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsreq.zmenu_provColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsreq.zmenu_provColumn] = newValue;
                         }
                     }
                 }
@@ -803,17 +803,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsreq.ixs_esuColumn], ((ushort)(this.tableIspsreq.ixs_esuColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsreq.ixs_esuColumn];
+                    object current = this[this.tableIspsreq.ixs_esuColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.ixs_esuColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsreq.ixs_esuColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsreq.ixs_esuColumn] = newValue;
                         }
                     }
                 }
@@ -826,17 +826,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsreq.ixpColumn], ((ushort)(this.tableIspsreq.ixpColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsreq.ixpColumn];
+                    object current = this[this.tableIspsreq.ixpColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.ixpColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsreq.ixpColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsreq.ixpColumn] = newValue;
                         }
                     }
                 }
@@ -863,17 +863,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt32.Parse(this[this.tableIspsreq.cislo_podaniColumn]);
                 }
                 set {
-                    object column = this[this.tableIspsreq.cislo_podaniColumn];
+                    object current = this[this.tableIspsreq.cislo_podaniColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.cislo_podaniColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        int changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(int)) 
-                                    || (changedColumn != ((int)(column))))) {
-                            this[this.tableIspsreq.cislo_podaniColumn] = changedColumn;
+                        int newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(current))))) {
+                            this[this.tableIspsreq.cislo_podaniColumn] = newValue;
                         }
                     }
                 }
@@ -885,17 +885,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableIspsreq.rok_podaniColumn]);
                 }
                 set {
-                    object column = this[this.tableIspsreq.rok_podaniColumn];
+                    object current = this[this.tableIspsreq.rok_podaniColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.rok_podaniColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(short)) 
-                                    || (changedColumn != ((short)(column))))) {
-                            this[this.tableIspsreq.rok_podaniColumn] = changedColumn;
+                        short newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(current))))) {
+                            this[this.tableIspsreq.rok_podaniColumn] = newValue;
                         }
                     }
                 }
@@ -907,17 +907,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsreq.typ_duv_txtColumn], ((ushort)(this.tableIspsreq.typ_duv_txtColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsreq.typ_duv_txtColumn];
+                    object current = this[this.tableIspsreq.typ_duv_txtColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsreq.typ_duv_txtColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsreq.typ_duv_txtColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsreq.typ_duv_txtColumn] = newValue;
                         }
                     }
                 }
@@ -945,17 +945,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.zprava_isepColumn], ((ushort)(this.tableIspsoso.zprava_isepColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsoso.zprava_isepColumn];
+                    object current = this[this.tableIspsoso.zprava_isepColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsoso.zprava_isepColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsoso.zprava_isepColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsoso.zprava_isepColumn] = newValue;
                         }
                     }
                 }
@@ -967,17 +967,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt32.Parse(this[this.tableIspsoso.poradi_osoColumn]);
                 }
                 set {
-                    object column = this[this.tableIspsoso.poradi_osoColumn];
+                    object current = this[this.tableIspsoso.poradi_osoColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsoso.poradi_osoColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        int changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(int)) 
-                                    || (changedColumn != ((int)(column))))) {
-                            this[this.tableIspsoso.poradi_osoColumn] = changedColumn;
+                        int newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(current))))) {
+                            this[this.tableIspsoso.poradi_osoColumn] = newValue;
                         }
                     }
                 }
@@ -990,17 +990,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.aifoColumn], ((ushort)(this.tableIspsoso.aifoColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsoso.aifoColumn];
+                    object current = this[this.tableIspsoso.aifoColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsoso.aifoColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsoso.aifoColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsoso.aifoColumn] = newValue;
                         }
                     }
                 }
@@ -1013,17 +1013,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.jmenoColumn], ((ushort)(this.tableIspsoso.jmenoColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsoso.jmenoColumn];
+                    object current = this[this.tableIspsoso.jmenoColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsoso.jmenoColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsoso.jmenoColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsoso.jmenoColumn] = newValue;
                         }
                     }
                 }
@@ -1036,17 +1036,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.prijmeniColumn], ((ushort)(this.tableIspsoso.prijmeniColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsoso.prijmeniColumn];
+                    object current = this[this.tableIspsoso.prijmeniColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsoso.prijmeniColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsoso.prijmeniColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsoso.prijmeniColumn] = newValue;
                         }
                     }
                 }
@@ -1059,17 +1059,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.rodne_prijmeniColumn], ((ushort)(this.tableIspsoso.rodne_prijmeniColumn.MaxLength)));
                 }
                 set {
-                    object column = this[this.tableIspsoso.rodne_prijmeniColumn];
+                    object current = this[this.tableIspsoso.rodne_prijmeniColumn];
                     if ((value == null || value.IsNull)) {
-                        if ((column != global::System.DBNull.Value)) {
+                        if ((current != global::System.DBNull.Value)) {
                             this[this.tableIspsoso.rodne_prijmeniColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string changedColumn = value.BaseValue;
-                        if (((column.GetType() != typeof(string)) 
-                                    || (changedColumn != ((string)(column))))) {
-                            this[this.tableIspsoso.rodne_prijmeniColumn] = changedColumn;
+                        string newValue = value.BaseValue;
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
+                            this[this.tableIspsoso.rodne_prijmeniColumn] = newValue;
                         }
                     }
                 }

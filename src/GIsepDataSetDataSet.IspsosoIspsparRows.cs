@@ -35,7 +35,7 @@ namespace Telvovio.Isep.Interface {
                     // indexer, even with an equal value, raises the column-change events and can
                     // move an Unchanged row to Modified. That would make the row look edited to a
                     // later update or to GetChanges.
-                    object i = this[this.tableIspsoso.rodne_cisloColumn];
+                    object current = this[this.tableIspsoso.rodne_cisloColumn];
                     // A null reference and a wrapper whose IsNull is set both mean database null.
                     // The cast to GDbType is only reached once value is known not to be null,
                     // because || stops at the first true test.
@@ -44,7 +44,7 @@ namespace Telvovio.Isep.Interface {
                         // DBNull.Value is a single shared instance, so a reference comparison is
                         // enough here. A column that is already null is left untouched and raises
                         // no change.
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.rodne_cisloColumn] = System.DBNull.Value;
                         }
                     }
@@ -57,8 +57,8 @@ namespace Telvovio.Isep.Interface {
                         // test, that cast would throw InvalidCastException. The comparison is
                         // ordinal and case-sensitive: "abc" against "ABC" or "abc " is a change
                         // and is written.
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             // Reached only when the stored value is missing, of another type, or
                             // different, so an unchanged row stays unchanged.
                             this[this.tableIspsoso.rodne_cisloColumn] = newValue;
@@ -77,10 +77,10 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableIspsoso.datum_narozeniColumn]);
                 }
                 set {
-                    object i = this[this.tableIspsoso.datum_narozeniColumn];
+                    object current = this[this.tableIspsoso.datum_narozeniColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.datum_narozeniColumn] = System.DBNull.Value;
                         }
                     }
@@ -89,8 +89,8 @@ namespace Telvovio.Isep.Interface {
                         // DateTime != compares ticks only and ignores Kind. A value equal in ticks
                         // but with another Kind, such as Local against Utc, is treated as
                         // unchanged and the stored Kind is kept.
-                        if (((i.GetType() != typeof(System.DateTime)) 
-                                    || (newValue != ((System.DateTime)(i))))) {
+                        if (((current.GetType() != typeof(System.DateTime)) 
+                                    || (newValue != ((System.DateTime)(current))))) {
                             this[this.tableIspsoso.datum_narozeniColumn] = newValue;
                         }
                     }
@@ -108,17 +108,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.mist_narokrtxtColumn], ((ushort)(this.tableIspsoso.mist_narokrtxtColumn.MaxLength)), true);
                 }
                 set {
-                    object i = this[this.tableIspsoso.mist_narokrtxtColumn];
+                    object current = this[this.tableIspsoso.mist_narokrtxtColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.mist_narokrtxtColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             this[this.tableIspsoso.mist_narokrtxtColumn] = newValue;
                         }
                     }
@@ -135,10 +135,10 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt32.Parse(this[this.tableIspsoso.mist_narokrkodColumn]);
                 }
                 set {
-                    object i = this[this.tableIspsoso.mist_narokrkodColumn];
+                    object current = this[this.tableIspsoso.mist_narokrkodColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.mist_narokrkodColumn] = System.DBNull.Value;
                         }
                     }
@@ -147,8 +147,8 @@ namespace Telvovio.Isep.Interface {
                         // Unboxing with (int) needs the boxed value to be exactly int. The GetType
                         // test makes any other current value count as a change and be overwritten,
                         // DBNull included, instead of throwing InvalidCastException.
-                        if (((i.GetType() != typeof(int)) 
-                                    || (newValue != ((int)(i))))) {
+                        if (((current.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(current))))) {
                             this[this.tableIspsoso.mist_narokrkodColumn] = newValue;
                         }
                     }
@@ -165,17 +165,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt32.Parse(this[this.tableIspsoso.mist_nar_kodColumn]);
                 }
                 set {
-                    object i = this[this.tableIspsoso.mist_nar_kodColumn];
+                    object current = this[this.tableIspsoso.mist_nar_kodColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.mist_nar_kodColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         int newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(int)) 
-                                    || (newValue != ((int)(i))))) {
+                        if (((current.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(current))))) {
                             this[this.tableIspsoso.mist_nar_kodColumn] = newValue;
                         }
                     }
@@ -192,17 +192,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.mist_nar_txtColumn], ((ushort)(this.tableIspsoso.mist_nar_txtColumn.MaxLength)), true);
                 }
                 set {
-                    object i = this[this.tableIspsoso.mist_nar_txtColumn];
+                    object current = this[this.tableIspsoso.mist_nar_txtColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.mist_nar_txtColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             this[this.tableIspsoso.mist_nar_txtColumn] = newValue;
                         }
                     }
@@ -218,17 +218,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt32.Parse(this[this.tableIspsoso.mist_narstkodColumn]);
                 }
                 set {
-                    object i = this[this.tableIspsoso.mist_narstkodColumn];
+                    object current = this[this.tableIspsoso.mist_narstkodColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.mist_narstkodColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         int newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(int)) 
-                                    || (newValue != ((int)(i))))) {
+                        if (((current.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(current))))) {
                             this[this.tableIspsoso.mist_narstkodColumn] = newValue;
                         }
                     }
@@ -245,17 +245,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.mist_narsttxtColumn], ((ushort)(this.tableIspsoso.mist_narsttxtColumn.MaxLength)), true);
                 }
                 set {
-                    object i = this[this.tableIspsoso.mist_narsttxtColumn];
+                    object current = this[this.tableIspsoso.mist_narsttxtColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.mist_narsttxtColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             this[this.tableIspsoso.mist_narsttxtColumn] = newValue;
                         }
                     }
@@ -271,17 +271,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt32.Parse(this[this.tableIspsoso.obc_stat_kodColumn]);
                 }
                 set {
-                    object i = this[this.tableIspsoso.obc_stat_kodColumn];
+                    object current = this[this.tableIspsoso.obc_stat_kodColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.obc_stat_kodColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         int newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(int)) 
-                                    || (newValue != ((int)(i))))) {
+                        if (((current.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(current))))) {
                             this[this.tableIspsoso.obc_stat_kodColumn] = newValue;
                         }
                     }
@@ -298,17 +298,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.obc_stat_txtColumn], ((ushort)(this.tableIspsoso.obc_stat_txtColumn.MaxLength)), true);
                 }
                 set {
-                    object i = this[this.tableIspsoso.obc_stat_txtColumn];
+                    object current = this[this.tableIspsoso.obc_stat_txtColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.obc_stat_txtColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             this[this.tableIspsoso.obc_stat_txtColumn] = newValue;
                         }
                     }
@@ -326,10 +326,10 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableIspsoso.aktivitaColumn]);
                 }
                 set {
-                    object i = this[this.tableIspsoso.aktivitaColumn];
+                    object current = this[this.tableIspsoso.aktivitaColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.aktivitaColumn] = System.DBNull.Value;
                         }
                     }
@@ -337,8 +337,8 @@ namespace Telvovio.Isep.Interface {
                         short newValue = value.BaseValue;
                         // The exact-type test matters for short too: (short) on a boxed int would
                         // throw InvalidCastException.
-                        if (((i.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(i))))) {
+                        if (((current.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(current))))) {
                             this[this.tableIspsoso.aktivitaColumn] = newValue;
                         }
                     }
@@ -355,17 +355,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableIspsoso.dat_zmenaColumn]);
                 }
                 set {
-                    object i = this[this.tableIspsoso.dat_zmenaColumn];
+                    object current = this[this.tableIspsoso.dat_zmenaColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.dat_zmenaColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         System.DateTime newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(System.DateTime)) 
-                                    || (newValue != ((System.DateTime)(i))))) {
+                        if (((current.GetType() != typeof(System.DateTime)) 
+                                    || (newValue != ((System.DateTime)(current))))) {
                             this[this.tableIspsoso.dat_zmenaColumn] = newValue;
                         }
                     }
@@ -382,17 +382,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.zmenu_provColumn], ((ushort)(this.tableIspsoso.zmenu_provColumn.MaxLength)), true);
                 }
                 set {
-                    object i = this[this.tableIspsoso.zmenu_provColumn];
+                    object current = this[this.tableIspsoso.zmenu_provColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.zmenu_provColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             this[this.tableIspsoso.zmenu_provColumn] = newValue;
                         }
                     }
@@ -408,17 +408,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableIspsoso.s_pravColumn]);
                 }
                 set {
-                    object i = this[this.tableIspsoso.s_pravColumn];
+                    object current = this[this.tableIspsoso.s_pravColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.s_pravColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         short newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(i))))) {
+                        if (((current.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(current))))) {
                             this[this.tableIspsoso.s_pravColumn] = newValue;
                         }
                     }
@@ -434,17 +434,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt32.Parse(this[this.tableIspsoso.icoColumn]);
                 }
                 set {
-                    object i = this[this.tableIspsoso.icoColumn];
+                    object current = this[this.tableIspsoso.icoColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.icoColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         int newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(int)) 
-                                    || (newValue != ((int)(i))))) {
+                        if (((current.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(current))))) {
                             this[this.tableIspsoso.icoColumn] = newValue;
                         }
                     }
@@ -463,17 +463,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.nazev_osobyColumn], ((ushort)(this.tableIspsoso.nazev_osobyColumn.MaxLength)), true);
                 }
                 set {
-                    object i = this[this.tableIspsoso.nazev_osobyColumn];
+                    object current = this[this.tableIspsoso.nazev_osobyColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.nazev_osobyColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             this[this.tableIspsoso.nazev_osobyColumn] = newValue;
                         }
                     }
@@ -492,17 +492,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.sidlo_obecColumn], ((ushort)(this.tableIspsoso.sidlo_obecColumn.MaxLength)), true);
                 }
                 set {
-                    object i = this[this.tableIspsoso.sidlo_obecColumn];
+                    object current = this[this.tableIspsoso.sidlo_obecColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.sidlo_obecColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             this[this.tableIspsoso.sidlo_obecColumn] = newValue;
                         }
                     }
@@ -516,17 +516,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.sidlo_uliceColumn], ((ushort)(this.tableIspsoso.sidlo_uliceColumn.MaxLength)), true);
                 }
                 set {
-                    object i = this[this.tableIspsoso.sidlo_uliceColumn];
+                    object current = this[this.tableIspsoso.sidlo_uliceColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.sidlo_uliceColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             this[this.tableIspsoso.sidlo_uliceColumn] = newValue;
                         }
                     }
@@ -544,17 +544,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.sidlo_cpColumn], ((ushort)(this.tableIspsoso.sidlo_cpColumn.MaxLength)), true);
                 }
                 set {
-                    object i = this[this.tableIspsoso.sidlo_cpColumn];
+                    object current = this[this.tableIspsoso.sidlo_cpColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.sidlo_cpColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             this[this.tableIspsoso.sidlo_cpColumn] = newValue;
                         }
                     }
@@ -568,17 +568,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.sidlo_corColumn], ((ushort)(this.tableIspsoso.sidlo_corColumn.MaxLength)), true);
                 }
                 set {
-                    object i = this[this.tableIspsoso.sidlo_corColumn];
+                    object current = this[this.tableIspsoso.sidlo_corColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.sidlo_corColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             this[this.tableIspsoso.sidlo_corColumn] = newValue;
                         }
                     }
@@ -592,17 +592,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.sidlo_cor_pColumn], ((ushort)(this.tableIspsoso.sidlo_cor_pColumn.MaxLength)), true);
                 }
                 set {
-                    object i = this[this.tableIspsoso.sidlo_cor_pColumn];
+                    object current = this[this.tableIspsoso.sidlo_cor_pColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.sidlo_cor_pColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             this[this.tableIspsoso.sidlo_cor_pColumn] = newValue;
                         }
                     }
@@ -616,17 +616,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.sidlo_zipColumn], ((ushort)(this.tableIspsoso.sidlo_zipColumn.MaxLength)), true);
                 }
                 set {
-                    object i = this[this.tableIspsoso.sidlo_zipColumn];
+                    object current = this[this.tableIspsoso.sidlo_zipColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.sidlo_zipColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             this[this.tableIspsoso.sidlo_zipColumn] = newValue;
                         }
                     }
@@ -640,17 +640,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.sidlo_pscColumn], ((ushort)(this.tableIspsoso.sidlo_pscColumn.MaxLength)), true);
                 }
                 set {
-                    object i = this[this.tableIspsoso.sidlo_pscColumn];
+                    object current = this[this.tableIspsoso.sidlo_pscColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.sidlo_pscColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             this[this.tableIspsoso.sidlo_pscColumn] = newValue;
                         }
                     }
@@ -667,17 +667,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt32.Parse(this[this.tableIspsoso.sidlo_stat_kodColumn]);
                 }
                 set {
-                    object i = this[this.tableIspsoso.sidlo_stat_kodColumn];
+                    object current = this[this.tableIspsoso.sidlo_stat_kodColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.sidlo_stat_kodColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         int newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(int)) 
-                                    || (newValue != ((int)(i))))) {
+                        if (((current.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(current))))) {
                             this[this.tableIspsoso.sidlo_stat_kodColumn] = newValue;
                         }
                     }
@@ -694,17 +694,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsoso.sidlo_stat_txtColumn], ((ushort)(this.tableIspsoso.sidlo_stat_txtColumn.MaxLength)), true);
                 }
                 set {
-                    object i = this[this.tableIspsoso.sidlo_stat_txtColumn];
+                    object current = this[this.tableIspsoso.sidlo_stat_txtColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.sidlo_stat_txtColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             this[this.tableIspsoso.sidlo_stat_txtColumn] = newValue;
                         }
                     }
@@ -750,17 +750,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspspar.zprava_isepColumn], ((ushort)(this.tableIspspar.zprava_isepColumn.MaxLength)), true);
                 }
                 set {
-                    object i = this[this.tableIspspar.zprava_isepColumn];
+                    object current = this[this.tableIspspar.zprava_isepColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.zprava_isepColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             this[this.tableIspspar.zprava_isepColumn] = newValue;
                         }
                     }
@@ -776,17 +776,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt32.Parse(this[this.tableIspspar.poradi_osoColumn]);
                 }
                 set {
-                    object i = this[this.tableIspspar.poradi_osoColumn];
+                    object current = this[this.tableIspspar.poradi_osoColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.poradi_osoColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         int newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(int)) 
-                                    || (newValue != ((int)(i))))) {
+                        if (((current.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(current))))) {
                             this[this.tableIspspar.poradi_osoColumn] = newValue;
                         }
                     }
@@ -802,17 +802,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt32.Parse(this[this.tableIspspar.poradi_orgColumn]);
                 }
                 set {
-                    object i = this[this.tableIspspar.poradi_orgColumn];
+                    object current = this[this.tableIspspar.poradi_orgColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.poradi_orgColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         int newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(int)) 
-                                    || (newValue != ((int)(i))))) {
+                        if (((current.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(current))))) {
                             this[this.tableIspspar.poradi_orgColumn] = newValue;
                         }
                     }
@@ -828,17 +828,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt32.Parse(this[this.tableIspspar.poradi_parColumn]);
                 }
                 set {
-                    object i = this[this.tableIspspar.poradi_parColumn];
+                    object current = this[this.tableIspspar.poradi_parColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.poradi_parColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         int newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(int)) 
-                                    || (newValue != ((int)(i))))) {
+                        if (((current.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(current))))) {
                             this[this.tableIspspar.poradi_parColumn] = newValue;
                         }
                     }
@@ -855,17 +855,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspspar.zakonColumn], ((ushort)(this.tableIspspar.zakonColumn.MaxLength)), true);
                 }
                 set {
-                    object i = this[this.tableIspspar.zakonColumn];
+                    object current = this[this.tableIspspar.zakonColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.zakonColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             this[this.tableIspspar.zakonColumn] = newValue;
                         }
                     }
@@ -883,17 +883,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspspar.paragrafColumn], ((ushort)(this.tableIspspar.paragrafColumn.MaxLength)), true);
                 }
                 set {
-                    object i = this[this.tableIspspar.paragrafColumn];
+                    object current = this[this.tableIspspar.paragrafColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.paragrafColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             this[this.tableIspspar.paragrafColumn] = newValue;
                         }
                     }
@@ -910,17 +910,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableIspspar.odstavecColumn]);
                 }
                 set {
-                    object i = this[this.tableIspspar.odstavecColumn];
+                    object current = this[this.tableIspspar.odstavecColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.odstavecColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         short newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(i))))) {
+                        if (((current.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(current))))) {
                             this[this.tableIspspar.odstavecColumn] = newValue;
                         }
                     }
@@ -937,17 +937,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspspar.pismenoColumn], ((ushort)(this.tableIspspar.pismenoColumn.MaxLength)), true);
                 }
                 set {
-                    object i = this[this.tableIspspar.pismenoColumn];
+                    object current = this[this.tableIspspar.pismenoColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.pismenoColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(i))))) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             this[this.tableIspspar.pismenoColumn] = newValue;
                         }
                     }
@@ -963,17 +963,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableIspspar.typ_zavColumn]);
                 }
                 set {
-                    object i = this[this.tableIspspar.typ_zavColumn];
+                    object current = this[this.tableIspspar.typ_zavColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.typ_zavColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         short newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(i))))) {
+                        if (((current.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(current))))) {
                             this[this.tableIspspar.typ_zavColumn] = newValue;
                         }
                     }
@@ -990,17 +990,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableIspspar.aktivitaColumn]);
                 }
                 set {
-                    object i = this[this.tableIspspar.aktivitaColumn];
+                    object current = this[this.tableIspspar.aktivitaColumn];
                     if (((value == null) 
                                 || ((Telvovio.General.GDbType)value).IsNull)) {
-                        if ((i != System.DBNull.Value)) {
+                        if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.aktivitaColumn] = System.DBNull.Value;
                         }
                     }
                     else {
                         short newValue = value.BaseValue;
-                        if (((i.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(i))))) {
+                        if (((current.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(current))))) {
                             this[this.tableIspspar.aktivitaColumn] = newValue;
                         }
                     }

@@ -30,7 +30,7 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableIspspar.dat_zmenaColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspspar.dat_zmenaColumn];
+                    object current = this[this.tableIspspar.dat_zmenaColumn];
                     // ReferenceEquals is tested before IsNull so that IsNull is never read through
                     // a null reference, and it ignores any == overload the G types may declare.
                     // Both a null reference and a value whose IsNull is set clear the cell to
@@ -39,7 +39,7 @@ namespace Telvovio.Isep.Interface {
                     {
                         // DBNull is written only when the cell holds something else, so clearing
                         // an already empty cell leaves the row untouched.
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspspar.dat_zmenaColumn] = global::System.DBNull.Value;
                         }
@@ -55,7 +55,7 @@ namespace Telvovio.Isep.Interface {
                     // inequality compares Ticks only, so a value that differs only in Kind (the
                     // same ticks marked Utc instead of Local) counts as unchanged and is not
                     // written.
-                    if(sysValue.GetType() != typeof(global::System.DateTime) || newValue != (global::System.DateTime)sysValue)
+                    if(current.GetType() != typeof(global::System.DateTime) || newValue != (global::System.DateTime)current)
                     {
                         // Reached only on a real change, so assigning the value the cell already
                         // holds does not write to the row.
@@ -79,10 +79,10 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspspar.zmenu_provColumn], (ushort) this.tableIspspar.zmenu_provColumn.MaxLength, true);
                 }
                 set {
-                    object sysValue = this[this.tableIspspar.zmenu_provColumn];
+                    object current = this[this.tableIspspar.zmenu_provColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspspar.zmenu_provColumn] = global::System.DBNull.Value;
                         }
@@ -91,7 +91,7 @@ namespace Telvovio.Isep.Interface {
                     string newValue = value.BaseValue;
                     // String inequality is ordinal and case-sensitive: replacing "abc" with "ABC"
                     // is written, while a value equal character for character is not.
-                    if(sysValue.GetType() != typeof(string) || newValue != (string)sysValue)
+                    if(current.GetType() != typeof(string) || newValue != (string)current)
                     {
                         // ADO.NET rejects a string longer than the column's MaxLength with
                         // ArgumentException at this assignment. If MaxLength matches the
@@ -112,17 +112,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspspar.novela_zakonaColumn], (ushort) this.tableIspspar.novela_zakonaColumn.MaxLength, true);
                 }
                 set {
-                    object sysValue = this[this.tableIspspar.novela_zakonaColumn];
+                    object current = this[this.tableIspspar.novela_zakonaColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspspar.novela_zakonaColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     string newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(string) || newValue != (string)sysValue)
+                    if(current.GetType() != typeof(string) || newValue != (string)current)
                     {
                         this[this.tableIspspar.novela_zakonaColumn] = newValue;
                     }
@@ -140,17 +140,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspspar.bodColumn], (ushort) this.tableIspspar.bodColumn.MaxLength, true);
                 }
                 set {
-                    object sysValue = this[this.tableIspspar.bodColumn];
+                    object current = this[this.tableIspspar.bodColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspspar.bodColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     string newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(string) || newValue != (string)sysValue)
+                    if(current.GetType() != typeof(string) || newValue != (string)current)
                     {
                         this[this.tableIspspar.bodColumn] = newValue;
                     }
@@ -193,17 +193,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsorg.zprava_isepColumn], (ushort) this.tableIspsorg.zprava_isepColumn.MaxLength, true);
                 }
                 set {
-                    object sysValue = this[this.tableIspsorg.zprava_isepColumn];
+                    object current = this[this.tableIspsorg.zprava_isepColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspsorg.zprava_isepColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     string newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(string) || newValue != (string)sysValue)
+                    if(current.GetType() != typeof(string) || newValue != (string)current)
                     {
                         this[this.tableIspsorg.zprava_isepColumn] = newValue;
                     }
@@ -219,10 +219,10 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt32.Parse(this[this.tableIspsorg.poradi_osoColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspsorg.poradi_osoColumn];
+                    object current = this[this.tableIspsorg.poradi_osoColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspsorg.poradi_osoColumn] = global::System.DBNull.Value;
                         }
@@ -231,7 +231,7 @@ namespace Telvovio.Isep.Interface {
                     int newValue = value.BaseValue;
                     // Comparison is exact on Int32. A cell boxed as another integer type, such as
                     // a long, always fails the type test and is overwritten.
-                    if(sysValue.GetType() != typeof(int) || newValue != (int)sysValue)
+                    if(current.GetType() != typeof(int) || newValue != (int)current)
                     {
                         this[this.tableIspsorg.poradi_osoColumn] = newValue;
                     }
@@ -248,17 +248,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt32.Parse(this[this.tableIspsorg.poradi_orgColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspsorg.poradi_orgColumn];
+                    object current = this[this.tableIspsorg.poradi_orgColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspsorg.poradi_orgColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     int newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(int) || newValue != (int)sysValue)
+                    if(current.GetType() != typeof(int) || newValue != (int)current)
                     {
                         this[this.tableIspsorg.poradi_orgColumn] = newValue;
                     }
@@ -275,10 +275,10 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableIspsorg.typ_org_isepColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspsorg.typ_org_isepColumn];
+                    object current = this[this.tableIspsorg.typ_org_isepColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspsorg.typ_org_isepColumn] = global::System.DBNull.Value;
                         }
@@ -289,7 +289,7 @@ namespace Telvovio.Isep.Interface {
                     short newValue = value.BaseValue;
                     // The type test needs a boxed Int16. If the column is typed Int32, the stored
                     // box is never short, so every set writes, even for an equal number.
-                    if(sysValue.GetType() != typeof(short) || newValue != (short)sysValue)
+                    if(current.GetType() != typeof(short) || newValue != (short)current)
                     {
                         this[this.tableIspsorg.typ_org_isepColumn] = newValue;
                     }
@@ -307,17 +307,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsorg.oznaceniColumn], (ushort) this.tableIspsorg.oznaceniColumn.MaxLength, true);
                 }
                 set {
-                    object sysValue = this[this.tableIspsorg.oznaceniColumn];
+                    object current = this[this.tableIspsorg.oznaceniColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspsorg.oznaceniColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     string newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(string) || newValue != (string)sysValue)
+                    if(current.GetType() != typeof(string) || newValue != (string)current)
                     {
                         this[this.tableIspsorg.oznaceniColumn] = newValue;
                     }
@@ -334,17 +334,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsorg.sidloColumn], (ushort) this.tableIspsorg.sidloColumn.MaxLength, true);
                 }
                 set {
-                    object sysValue = this[this.tableIspsorg.sidloColumn];
+                    object current = this[this.tableIspsorg.sidloColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspsorg.sidloColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     string newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(string) || newValue != (string)sysValue)
+                    if(current.GetType() != typeof(string) || newValue != (string)current)
                     {
                         this[this.tableIspsorg.sidloColumn] = newValue;
                     }
@@ -361,17 +361,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsorg.cjColumn], (ushort) this.tableIspsorg.cjColumn.MaxLength, true);
                 }
                 set {
-                    object sysValue = this[this.tableIspsorg.cjColumn];
+                    object current = this[this.tableIspsorg.cjColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspsorg.cjColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     string newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(string) || newValue != (string)sysValue)
+                    if(current.GetType() != typeof(string) || newValue != (string)current)
                     {
                         this[this.tableIspsorg.cjColumn] = newValue;
                     }
@@ -388,17 +388,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableIspsorg.dat_rozhodnutiColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspsorg.dat_rozhodnutiColumn];
+                    object current = this[this.tableIspsorg.dat_rozhodnutiColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspsorg.dat_rozhodnutiColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     System.DateTime newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(global::System.DateTime) || newValue != (global::System.DateTime)sysValue)
+                    if(current.GetType() != typeof(global::System.DateTime) || newValue != (global::System.DateTime)current)
                     {
                         this[this.tableIspsorg.dat_rozhodnutiColumn] = newValue;
                     }
@@ -414,17 +414,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableIspsorg.dat_prmColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspsorg.dat_prmColumn];
+                    object current = this[this.tableIspsorg.dat_prmColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspsorg.dat_prmColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     System.DateTime newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(global::System.DateTime) || newValue != (global::System.DateTime)sysValue)
+                    if(current.GetType() != typeof(global::System.DateTime) || newValue != (global::System.DateTime)current)
                     {
                         this[this.tableIspsorg.dat_prmColumn] = newValue;
                     }
@@ -441,17 +441,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsorg.ure_jmenoColumn], (ushort) this.tableIspsorg.ure_jmenoColumn.MaxLength, true);
                 }
                 set {
-                    object sysValue = this[this.tableIspsorg.ure_jmenoColumn];
+                    object current = this[this.tableIspsorg.ure_jmenoColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspsorg.ure_jmenoColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     string newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(string) || newValue != (string)sysValue)
+                    if(current.GetType() != typeof(string) || newValue != (string)current)
                     {
                         this[this.tableIspsorg.ure_jmenoColumn] = newValue;
                     }
@@ -468,17 +468,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsorg.ure_prijmeniColumn], (ushort) this.tableIspsorg.ure_prijmeniColumn.MaxLength, true);
                 }
                 set {
-                    object sysValue = this[this.tableIspsorg.ure_prijmeniColumn];
+                    object current = this[this.tableIspsorg.ure_prijmeniColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspsorg.ure_prijmeniColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     string newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(string) || newValue != (string)sysValue)
+                    if(current.GetType() != typeof(string) || newValue != (string)current)
                     {
                         this[this.tableIspsorg.ure_prijmeniColumn] = newValue;
                     }
@@ -496,17 +496,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsorg.ure_cisloColumn], (ushort) this.tableIspsorg.ure_cisloColumn.MaxLength, true);
                 }
                 set {
-                    object sysValue = this[this.tableIspsorg.ure_cisloColumn];
+                    object current = this[this.tableIspsorg.ure_cisloColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspsorg.ure_cisloColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     string newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(string) || newValue != (string)sysValue)
+                    if(current.GetType() != typeof(string) || newValue != (string)current)
                     {
                         this[this.tableIspsorg.ure_cisloColumn] = newValue;
                     }
@@ -524,17 +524,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsorg.ure_funkceColumn], (ushort) this.tableIspsorg.ure_funkceColumn.MaxLength, true);
                 }
                 set {
-                    object sysValue = this[this.tableIspsorg.ure_funkceColumn];
+                    object current = this[this.tableIspsorg.ure_funkceColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspsorg.ure_funkceColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     string newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(string) || newValue != (string)sysValue)
+                    if(current.GetType() != typeof(string) || newValue != (string)current)
                     {
                         this[this.tableIspsorg.ure_funkceColumn] = newValue;
                     }
@@ -550,17 +550,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableIspsorg.zaplacenoColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspsorg.zaplacenoColumn];
+                    object current = this[this.tableIspsorg.zaplacenoColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspsorg.zaplacenoColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     short newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(short) || newValue != (short)sysValue)
+                    if(current.GetType() != typeof(short) || newValue != (short)current)
                     {
                         this[this.tableIspsorg.zaplacenoColumn] = newValue;
                     }
@@ -576,17 +576,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableIspsorg.aktivitaColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspsorg.aktivitaColumn];
+                    object current = this[this.tableIspsorg.aktivitaColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspsorg.aktivitaColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     short newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(short) || newValue != (short)sysValue)
+                    if(current.GetType() != typeof(short) || newValue != (short)current)
                     {
                         this[this.tableIspsorg.aktivitaColumn] = newValue;
                     }
@@ -602,17 +602,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableIspsorg.dat_zmenaColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspsorg.dat_zmenaColumn];
+                    object current = this[this.tableIspsorg.dat_zmenaColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspsorg.dat_zmenaColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     System.DateTime newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(global::System.DateTime) || newValue != (global::System.DateTime)sysValue)
+                    if(current.GetType() != typeof(global::System.DateTime) || newValue != (global::System.DateTime)current)
                     {
                         this[this.tableIspsorg.dat_zmenaColumn] = newValue;
                     }
@@ -629,17 +629,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspsorg.zmenu_provColumn], (ushort) this.tableIspsorg.zmenu_provColumn.MaxLength, true);
                 }
                 set {
-                    object sysValue = this[this.tableIspsorg.zmenu_provColumn];
+                    object current = this[this.tableIspsorg.zmenu_provColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspsorg.zmenu_provColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     string newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(string) || newValue != (string)sysValue)
+                    if(current.GetType() != typeof(string) || newValue != (string)current)
                     {
                         this[this.tableIspsorg.zmenu_provColumn] = newValue;
                     }
@@ -676,17 +676,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspssnk.zprava_isepColumn], (ushort) this.tableIspssnk.zprava_isepColumn.MaxLength, true);
                 }
                 set {
-                    object sysValue = this[this.tableIspssnk.zprava_isepColumn];
+                    object current = this[this.tableIspssnk.zprava_isepColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspssnk.zprava_isepColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     string newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(string) || newValue != (string)sysValue)
+                    if(current.GetType() != typeof(string) || newValue != (string)current)
                     {
                         this[this.tableIspssnk.zprava_isepColumn] = newValue;
                     }
@@ -702,17 +702,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt32.Parse(this[this.tableIspssnk.poradi_osoColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspssnk.poradi_osoColumn];
+                    object current = this[this.tableIspssnk.poradi_osoColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspssnk.poradi_osoColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     int newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(int) || newValue != (int)sysValue)
+                    if(current.GetType() != typeof(int) || newValue != (int)current)
                     {
                         this[this.tableIspssnk.poradi_osoColumn] = newValue;
                     }
@@ -728,17 +728,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt32.Parse(this[this.tableIspssnk.poradi_orgColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspssnk.poradi_orgColumn];
+                    object current = this[this.tableIspssnk.poradi_orgColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspssnk.poradi_orgColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     int newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(int) || newValue != (int)sysValue)
+                    if(current.GetType() != typeof(int) || newValue != (int)current)
                     {
                         this[this.tableIspssnk.poradi_orgColumn] = newValue;
                     }
@@ -754,17 +754,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt32.Parse(this[this.tableIspssnk.poradi_snkColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspssnk.poradi_snkColumn];
+                    object current = this[this.tableIspssnk.poradi_snkColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspssnk.poradi_snkColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     int newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(int) || newValue != (int)sysValue)
+                    if(current.GetType() != typeof(int) || newValue != (int)current)
                     {
                         this[this.tableIspssnk.poradi_snkColumn] = newValue;
                     }
@@ -780,17 +780,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableIspssnk.typ_snkColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspssnk.typ_snkColumn];
+                    object current = this[this.tableIspssnk.typ_snkColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspssnk.typ_snkColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     short newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(short) || newValue != (short)sysValue)
+                    if(current.GetType() != typeof(short) || newValue != (short)current)
                     {
                         this[this.tableIspssnk.typ_snkColumn] = newValue;
                     }
@@ -806,17 +806,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableIspssnk.dat_amnestieColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspssnk.dat_amnestieColumn];
+                    object current = this[this.tableIspssnk.dat_amnestieColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspssnk.dat_amnestieColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     System.DateTime newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(global::System.DateTime) || newValue != (global::System.DateTime)sysValue)
+                    if(current.GetType() != typeof(global::System.DateTime) || newValue != (global::System.DateTime)current)
                     {
                         this[this.tableIspssnk.dat_amnestieColumn] = newValue;
                     }
@@ -833,10 +833,10 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GDecimal.Parse(this[this.tableIspssnk.castkaColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspssnk.castkaColumn];
+                    object current = this[this.tableIspssnk.castkaColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspssnk.castkaColumn] = global::System.DBNull.Value;
                         }
@@ -845,7 +845,7 @@ namespace Telvovio.Isep.Interface {
                     decimal newValue = value.BaseValue;
                     // Decimal equality ignores scale: 10.5m and 10.50m are equal, so setting 10.50
                     // over a stored 10.5 writes nothing and the cell keeps scale 1.
-                    if(sysValue.GetType() != typeof(decimal) || newValue != (decimal)sysValue)
+                    if(current.GetType() != typeof(decimal) || newValue != (decimal)current)
                     {
                         this[this.tableIspssnk.castkaColumn] = newValue;
                     }
@@ -863,17 +863,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspssnk.druh_zakazuColumn], (ushort) this.tableIspssnk.druh_zakazuColumn.MaxLength, true);
                 }
                 set {
-                    object sysValue = this[this.tableIspssnk.druh_zakazuColumn];
+                    object current = this[this.tableIspssnk.druh_zakazuColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspssnk.druh_zakazuColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     string newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(string) || newValue != (string)sysValue)
+                    if(current.GetType() != typeof(string) || newValue != (string)current)
                     {
                         this[this.tableIspssnk.druh_zakazuColumn] = newValue;
                     }
@@ -889,17 +889,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableIspssnk.pocet_jednotekColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspssnk.pocet_jednotekColumn];
+                    object current = this[this.tableIspssnk.pocet_jednotekColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspssnk.pocet_jednotekColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     short newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(short) || newValue != (short)sysValue)
+                    if(current.GetType() != typeof(short) || newValue != (short)current)
                     {
                         this[this.tableIspssnk.pocet_jednotekColumn] = newValue;
                     }
@@ -915,17 +915,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableIspssnk.typ_udjColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspssnk.typ_udjColumn];
+                    object current = this[this.tableIspssnk.typ_udjColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspssnk.typ_udjColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     short newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(short) || newValue != (short)sysValue)
+                    if(current.GetType() != typeof(short) || newValue != (short)current)
                     {
                         this[this.tableIspssnk.typ_udjColumn] = newValue;
                     }
@@ -941,17 +941,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableIspssnk.dat_ukonceniColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspssnk.dat_ukonceniColumn];
+                    object current = this[this.tableIspssnk.dat_ukonceniColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspssnk.dat_ukonceniColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     System.DateTime newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(global::System.DateTime) || newValue != (global::System.DateTime)sysValue)
+                    if(current.GetType() != typeof(global::System.DateTime) || newValue != (global::System.DateTime)current)
                     {
                         this[this.tableIspssnk.dat_ukonceniColumn] = newValue;
                     }
@@ -967,17 +967,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableIspssnk.dat_upustenoColumn]);
                 }
                 set {
-                    object sysValue = this[this.tableIspssnk.dat_upustenoColumn];
+                    object current = this[this.tableIspssnk.dat_upustenoColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspssnk.dat_upustenoColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     System.DateTime newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(global::System.DateTime) || newValue != (global::System.DateTime)sysValue)
+                    if(current.GetType() != typeof(global::System.DateTime) || newValue != (global::System.DateTime)current)
                     {
                         this[this.tableIspssnk.dat_upustenoColumn] = newValue;
                     }
@@ -994,17 +994,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspssnk.misto_zakazuColumn], (ushort) this.tableIspssnk.misto_zakazuColumn.MaxLength, true);
                 }
                 set {
-                    object sysValue = this[this.tableIspssnk.misto_zakazuColumn];
+                    object current = this[this.tableIspssnk.misto_zakazuColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspssnk.misto_zakazuColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     string newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(string) || newValue != (string)sysValue)
+                    if(current.GetType() != typeof(string) || newValue != (string)current)
                     {
                         this[this.tableIspssnk.misto_zakazuColumn] = newValue;
                     }
@@ -1021,17 +1021,17 @@ namespace Telvovio.Isep.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableIspssnk.omez_opatreniColumn], (ushort) this.tableIspssnk.omez_opatreniColumn.MaxLength, true);
                 }
                 set {
-                    object sysValue = this[this.tableIspssnk.omez_opatreniColumn];
+                    object current = this[this.tableIspssnk.omez_opatreniColumn];
                     if(ReferenceEquals(value, null) || value.IsNull)
                     {
-                        if(sysValue != global::System.DBNull.Value)
+                        if(current != global::System.DBNull.Value)
                         {
                             this[this.tableIspssnk.omez_opatreniColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
                     string newValue = value.BaseValue;
-                    if(sysValue.GetType() != typeof(string) || newValue != (string)sysValue)
+                    if(current.GetType() != typeof(string) || newValue != (string)current)
                     {
                         this[this.tableIspssnk.omez_opatreniColumn] = newValue;
                     }
