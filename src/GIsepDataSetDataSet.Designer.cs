@@ -761,7 +761,7 @@ namespace Telvovio.Isep.Interface {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public IspsosoRow this[int index] {
                 get {
-                    return ((IspsosoRow)(this.Rows[index]));
+                    return this.Rows[index];
                 }
             }
             
@@ -810,9 +810,9 @@ namespace Telvovio.Isep.Interface {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public IspsosoRow FindByzprava_isepporadi_oso(string zprava_isep, int poradi_oso) {
-                return ((IspsosoRow)(this.Rows.Find(new object[] {
+                return this.Rows.Find(new object[] {
                             zprava_isep,
-                            poradi_oso})));
+                            poradi_oso});
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

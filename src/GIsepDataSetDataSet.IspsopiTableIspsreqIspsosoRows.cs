@@ -279,41 +279,41 @@ namespace Telvovio.Isep.Interface {
                 IspsopiRow rowIspsopiRow = ((IspsopiRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         
-                        (zprava_isep == null ? null : ((global::Telvovio.General.GDbType)(zprava_isep)).DbValue),
+                        (zprava_isep == null ? null : zprava_isep.DbValue),
                         
-                        (poradi_oso == null ? null : ((global::Telvovio.General.GDbType)(poradi_oso)).DbValue),
+                        (poradi_oso == null ? null : poradi_oso.DbValue),
                         
-                        (poradi_org == null ? null : ((global::Telvovio.General.GDbType)(poradi_org)).DbValue),
+                        (poradi_org == null ? null : poradi_org.DbValue),
                         
-                        (poradi_par == null ? null : ((global::Telvovio.General.GDbType)(poradi_par)).DbValue),
+                        (poradi_par == null ? null : poradi_par.DbValue),
                         
-                        (zakon == null ? null : ((global::Telvovio.General.GDbType)(zakon)).DbValue),
+                        (zakon == null ? null : zakon.DbValue),
                         
-                        (paragraf == null ? null : ((global::Telvovio.General.GDbType)(paragraf)).DbValue),
+                        (paragraf == null ? null : paragraf.DbValue),
                         
-                        (odstavec == null ? null : ((global::Telvovio.General.GDbType)(odstavec)).DbValue),
+                        (odstavec == null ? null : odstavec.DbValue),
                         
-                        (pismeno == null ? null : ((global::Telvovio.General.GDbType)(pismeno)).DbValue),
+                        (pismeno == null ? null : pismeno.DbValue),
                         
-                        (typ_zav == null ? null : ((global::Telvovio.General.GDbType)(typ_zav)).DbValue),
+                        (typ_zav == null ? null : typ_zav.DbValue),
                         
-                        (typ_zav_txt == null ? null : ((global::Telvovio.General.GDbType)(typ_zav_txt)).DbValue),
+                        (typ_zav_txt == null ? null : typ_zav_txt.DbValue),
                         
-                        (prestupek_txt == null ? null : ((global::Telvovio.General.GDbType)(prestupek_txt)).DbValue),
+                        (prestupek_txt == null ? null : prestupek_txt.DbValue),
                         
-                        (dat_rozhodnuti == null ? null : ((global::Telvovio.General.GDbType)(dat_rozhodnuti)).DbValue),
+                        (dat_rozhodnuti == null ? null : dat_rozhodnuti.DbValue),
                         
-                        (dat_prm == null ? null : ((global::Telvovio.General.GDbType)(dat_prm)).DbValue),
+                        (dat_prm == null ? null : dat_prm.DbValue),
                         
-                        (org_oznaceni == null ? null : ((global::Telvovio.General.GDbType)(org_oznaceni)).DbValue),
+                        (org_oznaceni == null ? null : org_oznaceni.DbValue),
                         
-                        (org_sidlo == null ? null : ((global::Telvovio.General.GDbType)(org_sidlo)).DbValue),
+                        (org_sidlo == null ? null : org_sidlo.DbValue),
                         
-                        (sankce == null ? null : ((global::Telvovio.General.GDbType)(sankce)).DbValue),
+                        (sankce == null ? null : sankce.DbValue),
                         
-                        (typ_org_isep == null ? null : ((global::Telvovio.General.GDbType)(typ_org_isep)).DbValue),
+                        (typ_org_isep == null ? null : typ_org_isep.DbValue),
                         
-                        (typ_org_isep_txt == null ? null : ((global::Telvovio.General.GDbType)(typ_org_isep_txt)).DbValue)};
+                        (typ_org_isep_txt == null ? null : typ_org_isep_txt.DbValue)};
                 rowIspsopiRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowIspsopiRow);
                 return rowIspsopiRow;

@@ -221,7 +221,7 @@ namespace Telvovio.Isep.Interface {
             [DebuggerNonUserCode()]
             public IspssnkRow this[int index] {
                 get {
-                    return ((IspssnkRow)(this.Rows[index]));
+                    return this.Rows[index];
                 }
             }
             
@@ -270,11 +270,11 @@ namespace Telvovio.Isep.Interface {
             
             [DebuggerNonUserCode()]
             public IspssnkRow FindByzprava_isepporadi_snkporadi_orgporadi_oso(string zprava_isep, int poradi_snk, int poradi_org, int poradi_oso) {
-                return ((IspssnkRow)(this.Rows.Find(new object[] {
+                return this.Rows.Find(new object[] {
                             zprava_isep,
                             poradi_snk,
                             poradi_org,
-                            poradi_oso})));
+                            poradi_oso});
             }
             
             [DebuggerNonUserCode()]
@@ -609,7 +609,7 @@ namespace Telvovio.Isep.Interface {
             [DebuggerNonUserCode()]
             public IspsblkRow this[int index] {
                 get {
-                    return ((IspsblkRow)(this.Rows[index]));
+                    return this.Rows[index];
                 }
             }
             

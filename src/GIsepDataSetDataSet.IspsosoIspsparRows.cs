@@ -1,4 +1,5 @@
-#pragma warning disable 1591
+// IsNull is only read once value is known not to be null, because || stops at
+// the first true test.#pragma warning disable 1591
 
 namespace Telvovio.Isep.Interface {
     
@@ -37,10 +38,10 @@ namespace Telvovio.Isep.Interface {
                     // later update or to GetChanges.
                     object current = this[this.tableIspsoso.rodne_cisloColumn];
                     // A null reference and a wrapper whose IsNull is set both mean database null.
-                    // The cast to GDbType is only reached once value is known not to be null,
-                    // because || stops at the first true test.
+                    // IsNull is only read once value is known not to be null, because || stops at
+                    // the first true test.
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         // DBNull.Value is a single shared instance, so a reference comparison is
                         // enough here. A column that is already null is left untouched and raises
                         // no change.
@@ -79,7 +80,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.datum_narozeniColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.datum_narozeniColumn] = System.DBNull.Value;
                         }
@@ -110,7 +111,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.mist_narokrtxtColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.mist_narokrtxtColumn] = System.DBNull.Value;
                         }
@@ -137,7 +138,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.mist_narokrkodColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.mist_narokrkodColumn] = System.DBNull.Value;
                         }
@@ -167,7 +168,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.mist_nar_kodColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.mist_nar_kodColumn] = System.DBNull.Value;
                         }
@@ -194,7 +195,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.mist_nar_txtColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.mist_nar_txtColumn] = System.DBNull.Value;
                         }
@@ -220,7 +221,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.mist_narstkodColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.mist_narstkodColumn] = System.DBNull.Value;
                         }
@@ -247,7 +248,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.mist_narsttxtColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.mist_narsttxtColumn] = System.DBNull.Value;
                         }
@@ -273,7 +274,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.obc_stat_kodColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.obc_stat_kodColumn] = System.DBNull.Value;
                         }
@@ -300,7 +301,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.obc_stat_txtColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.obc_stat_txtColumn] = System.DBNull.Value;
                         }
@@ -328,7 +329,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.aktivitaColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.aktivitaColumn] = System.DBNull.Value;
                         }
@@ -357,7 +358,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.dat_zmenaColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.dat_zmenaColumn] = System.DBNull.Value;
                         }
@@ -384,7 +385,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.zmenu_provColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.zmenu_provColumn] = System.DBNull.Value;
                         }
@@ -410,7 +411,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.s_pravColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.s_pravColumn] = System.DBNull.Value;
                         }
@@ -436,7 +437,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.icoColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.icoColumn] = System.DBNull.Value;
                         }
@@ -465,7 +466,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.nazev_osobyColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.nazev_osobyColumn] = System.DBNull.Value;
                         }
@@ -494,7 +495,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.sidlo_obecColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.sidlo_obecColumn] = System.DBNull.Value;
                         }
@@ -518,7 +519,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.sidlo_uliceColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.sidlo_uliceColumn] = System.DBNull.Value;
                         }
@@ -546,7 +547,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.sidlo_cpColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.sidlo_cpColumn] = System.DBNull.Value;
                         }
@@ -570,7 +571,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.sidlo_corColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.sidlo_corColumn] = System.DBNull.Value;
                         }
@@ -594,7 +595,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.sidlo_cor_pColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.sidlo_cor_pColumn] = System.DBNull.Value;
                         }
@@ -618,7 +619,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.sidlo_zipColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.sidlo_zipColumn] = System.DBNull.Value;
                         }
@@ -642,7 +643,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.sidlo_pscColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.sidlo_pscColumn] = System.DBNull.Value;
                         }
@@ -669,7 +670,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.sidlo_stat_kodColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.sidlo_stat_kodColumn] = System.DBNull.Value;
                         }
@@ -696,7 +697,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspsoso.sidlo_stat_txtColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspsoso.sidlo_stat_txtColumn] = System.DBNull.Value;
                         }
@@ -752,7 +753,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspspar.zprava_isepColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.zprava_isepColumn] = System.DBNull.Value;
                         }
@@ -778,7 +779,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspspar.poradi_osoColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.poradi_osoColumn] = System.DBNull.Value;
                         }
@@ -804,7 +805,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspspar.poradi_orgColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.poradi_orgColumn] = System.DBNull.Value;
                         }
@@ -830,7 +831,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspspar.poradi_parColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.poradi_parColumn] = System.DBNull.Value;
                         }
@@ -857,7 +858,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspspar.zakonColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.zakonColumn] = System.DBNull.Value;
                         }
@@ -885,7 +886,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspspar.paragrafColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.paragrafColumn] = System.DBNull.Value;
                         }
@@ -912,7 +913,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspspar.odstavecColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.odstavecColumn] = System.DBNull.Value;
                         }
@@ -939,7 +940,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspspar.pismenoColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.pismenoColumn] = System.DBNull.Value;
                         }
@@ -965,7 +966,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspspar.typ_zavColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.typ_zavColumn] = System.DBNull.Value;
                         }
@@ -992,7 +993,7 @@ namespace Telvovio.Isep.Interface {
                 set {
                     object current = this[this.tableIspspar.aktivitaColumn];
                     if (((value == null) 
-                                || ((Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         if ((current != System.DBNull.Value)) {
                             this[this.tableIspspar.aktivitaColumn] = System.DBNull.Value;
                         }

@@ -399,7 +399,7 @@ namespace Telvovio.Isep.Interface {
                 get {
                     // The cast succeeds because NewRowFromBuilder produces only typed rows. An
                     // index outside the row range throws.
-                    return ((IspsorgRow)(this.Rows[index]));
+                    return this.Rows[index];
                 }
             }
             
@@ -473,10 +473,10 @@ namespace Telvovio.Isep.Interface {
                 // The key values must be given in the constraint's column order, poradi_org,
                 // poradi_oso, then zprava_isep, even though the table lists zprava_isep first. The
                 // method returns null when no row matches.
-                return ((IspsorgRow)(this.Rows.Find(new object[] {
+                return this.Rows.Find(new object[] {
                             poradi_org,
                             poradi_oso,
-                            zprava_isep})));
+                            zprava_isep});
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
