@@ -47,9 +47,8 @@ namespace Telvovio.Isep.Interface {
                         // boxed int, is therefore overwritten and never cast. Unboxing needs the
                         // exact boxed type, so casting a boxed int straight to short would throw
                         // InvalidCastException.
-                        if ((((current.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(current))))) {
                             // This write runs only when the stored value is missing, has another
                             // type, or holds a different number. Setting 5 over a stored short 5
                             // skips the indexer, so ColumnChanging and ColumnChanged are not
@@ -87,9 +86,8 @@ namespace Telvovio.Isep.Interface {
                         // DateTime != compares ticks only and ignores Kind. A value with the same
                         // ticks but a different Kind, such as Utc against Local, counts as
                         // unchanged, is not written, and the stored Kind stays.
-                        if ((((current.GetType() != typeof(global::System.DateTime)) 
-                                    || (newValue != ((global::System.DateTime)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(global::System.DateTime)) 
+                                    || (newValue != ((global::System.DateTime)(current))))) {
                             base[this.tableIspssnk.dat_zmenaColumn] = newValue;
                         }
                     }
@@ -126,9 +124,8 @@ namespace Telvovio.Isep.Interface {
                         // String != compares ordinally and is case-sensitive. Writing "abc" over a
                         // stored "ABC" stores it, and so does "ABC " with a trailing space. A
                         // stored "ABC" is left alone only when exactly "ABC" is written.
-                        if ((((current.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             base[this.tableIspssnk.zmenu_provColumn] = newValue;
                         }
                     }
@@ -158,9 +155,8 @@ namespace Telvovio.Isep.Interface {
                         // The plain string is stored. A wrapper whose IsNull is true never reaches
                         // this line, so this branch always stores a non-empty wrapper's string.
                         string newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             base[this.tableIspssnk.mena_sis_aaaColumn] = newValue;
                         }
                     }
@@ -210,9 +206,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             base[this.tableIspsblk.zprava_isepColumn] = newValue;
                         }
                     }
@@ -243,9 +238,8 @@ namespace Telvovio.Isep.Interface {
                         int newValue = value.BaseValue;
                         // The type test comes first, so the int unboxing cast runs only on a boxed
                         // int and cannot throw.
-                        if ((((current.GetType() != typeof(int)) 
-                                    || (newValue != ((int)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(current))))) {
                             base[this.tableIspsblk.poradi_osoColumn] = newValue;
                         }
                     }
@@ -269,9 +263,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         int newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(int)) 
-                                    || (newValue != ((int)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(current))))) {
                             base[this.tableIspsblk.poradi_orgColumn] = newValue;
                         }
                     }
@@ -295,9 +288,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         int newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(int)) 
-                                    || (newValue != ((int)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(current))))) {
                             base[this.tableIspsblk.poradi_blkColumn] = newValue;
                         }
                     }
@@ -325,9 +317,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             base[this.tableIspsblk.cislo_blokuColumn] = newValue;
                         }
                     }
@@ -352,9 +343,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         short newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(current))))) {
                             base[this.tableIspsblk.aktivitaColumn] = newValue;
                         }
                     }
@@ -379,9 +369,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         global::System.DateTime newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(global::System.DateTime)) 
-                                    || (newValue != ((global::System.DateTime)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(global::System.DateTime)) 
+                                    || (newValue != ((global::System.DateTime)(current))))) {
                             base[this.tableIspsblk.dat_zmenaColumn] = newValue;
                         }
                     }
@@ -409,9 +398,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             base[this.tableIspsblk.zmenu_provColumn] = newValue;
                         }
                     }
@@ -458,9 +446,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             base[this.tableIspsopi.zprava_isepColumn] = newValue;
                         }
                     }
@@ -484,9 +471,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         int newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(int)) 
-                                    || (newValue != ((int)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(current))))) {
                             base[this.tableIspsopi.poradi_osoColumn] = newValue;
                         }
                     }
@@ -507,9 +493,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         int newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(int)) 
-                                    || (newValue != ((int)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(current))))) {
                             base[this.tableIspsopi.poradi_orgColumn] = newValue;
                         }
                     }
@@ -533,9 +518,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         int newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(int)) 
-                                    || (newValue != ((int)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(int)) 
+                                    || (newValue != ((int)(current))))) {
                             base[this.tableIspsopi.poradi_parColumn] = newValue;
                         }
                     }
@@ -562,9 +546,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             base[this.tableIspsopi.zakonColumn] = newValue;
                         }
                     }
@@ -592,9 +575,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             base[this.tableIspsopi.paragrafColumn] = newValue;
                         }
                     }
@@ -621,9 +603,8 @@ namespace Telvovio.Isep.Interface {
                         // A short BaseValue fits the column without conversion, in the range
                         // -32768 to 32767.
                         short newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(current))))) {
                             base[this.tableIspsopi.odstavecColumn] = newValue;
                         }
                     }
@@ -650,9 +631,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             base[this.tableIspsopi.pismenoColumn] = newValue;
                         }
                     }
@@ -676,9 +656,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         short newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(current))))) {
                             base[this.tableIspsopi.typ_zavColumn] = newValue;
                         }
                     }
@@ -707,9 +686,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             base[this.tableIspsopi.typ_zav_txtColumn] = newValue;
                         }
                     }
@@ -736,9 +714,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             base[this.tableIspsopi.prestupek_txtColumn] = newValue;
                         }
                     }
@@ -764,9 +741,8 @@ namespace Telvovio.Isep.Interface {
                     else {
                         // Only the DateTime inside the wrapper is written, never the wrapper.
                         global::System.DateTime newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(global::System.DateTime)) 
-                                    || (newValue != ((global::System.DateTime)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(global::System.DateTime)) 
+                                    || (newValue != ((global::System.DateTime)(current))))) {
                             base[this.tableIspsopi.dat_rozhodnutiColumn] = newValue;
                         }
                     }
@@ -790,9 +766,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         global::System.DateTime newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(global::System.DateTime)) 
-                                    || (newValue != ((global::System.DateTime)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(global::System.DateTime)) 
+                                    || (newValue != ((global::System.DateTime)(current))))) {
                             base[this.tableIspsopi.dat_prmColumn] = newValue;
                         }
                     }
@@ -818,9 +793,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             base[this.tableIspsopi.org_oznaceniColumn] = newValue;
                         }
                     }
@@ -846,9 +820,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             base[this.tableIspsopi.org_sidloColumn] = newValue;
                         }
                     }
@@ -874,9 +847,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             base[this.tableIspsopi.sankceColumn] = newValue;
                         }
                     }
@@ -901,9 +873,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         short newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(short)) 
-                                    || (newValue != ((short)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(current))))) {
                             base[this.tableIspsopi.typ_org_isepColumn] = newValue;
                         }
                     }
@@ -929,9 +900,8 @@ namespace Telvovio.Isep.Interface {
                     }
                     else {
                         string newValue = value.BaseValue;
-                        if ((((current.GetType() != typeof(string)) 
-                                    || (newValue != ((string)(current)))) 
-                                    || value.IsNull)) {
+                        if (((current.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(current))))) {
                             base[this.tableIspsopi.typ_org_isep_txtColumn] = newValue;
                         }
                     }
