@@ -17,12 +17,11 @@ namespace Telvovio.Isep.Interface
         {
             if (textValue == null)
                 return null;
-            string[] slovaTyp = textValue.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-            var l = new List<double>(slovaTyp.Length);
-            for (int i = 0; i < slovaTyp.Length; i++)
+            string[] slova = textValue.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            var l = new List<double>(slova.Length);
+            for (int i = 0; i < slova.Length; i++)
             {
-                double dd = double.Parse(slovaTyp[i], nfi);
-                l.Add(dd);
+                l.Add(double.Parse(slova[i], nfi));
             }
             return l.ToArray();
         }
