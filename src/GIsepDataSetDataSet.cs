@@ -397,7 +397,7 @@ namespace Telvovio.Isep.Interface {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GDataSetGenerator478", "490.1.0.0")]
             public IspsorgRow this[int index] {
                 get {
-                    // The cast succeeds because NewRowFromBuilder produces only typed rows. An
+                    // Rows gives an IspsorgRow because NewRowFromBuilder produces only typed rows. An
                     // index outside the row range throws.
                     return this.Rows[index];
                 }
